@@ -1,0 +1,7 @@
+namespace CymeZa.Common.Entity
+{
+  public interface IUserCookie : IChurchCookie
+  {
+    int UserID { get; }
+  }
+}

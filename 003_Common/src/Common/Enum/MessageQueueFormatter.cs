@@ -1,0 +1,8 @@
+namespace CymeZa.Common.Enum
+{
+  public enum MessageQueueFormatter
+  {
+    Xml = 0,
+    Binary = 1
+  }
+}

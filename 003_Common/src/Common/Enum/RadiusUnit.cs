@@ -1,0 +1,11 @@
+namespace CymeZa.Common.Enum
+{
+  using System;
+
+  [Serializable]
+  public enum RadiusUnit
+  {
+    mi = 1,
+    km = 2
+  }
+}

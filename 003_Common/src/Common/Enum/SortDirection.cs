@@ -1,0 +1,11 @@
+namespace CymeZa.Common.Enum
+{
+  using System;
+
+  [Serializable]
+  public enum SortDirection
+  {
+    ASC = 0,
+    DESC = 1
+  }
+}

@@ -1,0 +1,12 @@
+namespace CymeZa.Common.Ministry.Enum
+{
+  using System;
+
+  [Serializable]
+  public enum FormType
+  {
+    GeneralForm = 1,
+    RegistrationForm = 2,
+    AggregateForm = 3
+  }
+}

@@ -1,0 +1,8 @@
+namespace CymeZa.Common.PaymentGateway
+{
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+  public delegate void RequestCreditCompletedEventHandler(
+
+      object sender,
+      RequestCreditCompletedEventArgs e);
+}

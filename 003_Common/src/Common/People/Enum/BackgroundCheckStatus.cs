@@ -1,0 +1,11 @@
+namespace CymeZa.Common.People.Enum
+{
+  public enum BackgroundCheckStatus
+  {
+    Submitted = 1,
+    Accepted,
+    Rejected,
+    Complete,
+    Failed
+  }
+}

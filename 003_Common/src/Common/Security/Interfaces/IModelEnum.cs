@@ -1,0 +1,7 @@
+namespace CymeZa.Common.Security
+{
+  public interface IModelEnum
+  {
+    ModelEnum GetEnum();
+  }
+}

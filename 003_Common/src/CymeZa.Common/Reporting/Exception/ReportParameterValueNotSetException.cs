@@ -1,0 +1,35 @@
+using System;
+using CymeZa.Common.Util;
+using CymeZa.Common.Exception;
+
+namespace CymeZa.Common.Reporting.Exception
+{
+    [Serializable]
+    public class ReportParameterValueNotSetException : FTException
+    {
+        #region Public Properties (Query Object)
+        public string ErrorCode
+        {
+            get { return m_ErrorCode; }
+        }
+
+        string m_ErrorCode = string.Empty;
+        #endregion
+
+        #region Public Methods
+        public ReportParameterValueNotSetException(string message, string errorCode) : base(message) 
+		{
+			m_ErrorCode = errorCode;
+		}
+
+		public ReportParameterValueNotSetException(string message, string errorCode, System.Exception inner) : base(message, inner) 
+		{
+			m_ErrorCode = errorCode;
+		}
+		
+		protected ReportParameterValueNotSetException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) 
+		{
+		}
+        #endregion
+    }
+}

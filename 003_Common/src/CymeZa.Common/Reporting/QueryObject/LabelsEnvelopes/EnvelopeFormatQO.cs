@@ -1,0 +1,59 @@
+using System;
+using CymeZa.Common.Util;
+using CymeZa.Common.QueryObject;
+
+namespace CymeZa.Common.Reporting.QueryObject.LabelsEnvelopes
+{
+    [Serializable]
+    public class EnvelopeFormatQO : FormatQO
+    {
+        #region Backing Variables
+        private decimal _deliveryFromLeft = NullUtil.DecimalNull;
+        private decimal _deliveryFromRight = NullUtil.DecimalNull;
+        private decimal _returnFromLeft = NullUtil.DecimalNull;
+        private decimal _returnFromRight = NullUtil.DecimalNull;
+        private int _orientation;
+        #endregion
+
+        #region Constructors
+        public EnvelopeFormatQO()
+        {
+        }
+        #endregion
+
+        #region Public Properties (Entity)
+        public decimal DeliveryFromLeft
+        {
+            get { return _deliveryFromLeft; }
+            set { _deliveryFromLeft = value; }
+        }
+
+        public decimal DeliveryFromRight
+        {
+            get { return _deliveryFromRight; }
+            set { _deliveryFromRight = value; }
+        }
+
+        public decimal ReturnFromLeft
+        {
+            get { return _returnFromLeft; }
+            set { _returnFromLeft = value; }
+        }
+
+        public decimal ReturnFromRight
+        {
+            get { return _returnFromRight; }
+            set { _returnFromRight = value; }
+        }
+
+        public int Orientation
+        {
+            get { return _orientation; }
+            set { _orientation = value; }
+        }
+        #endregion
+
+        #region Public Methods
+        #endregion
+    }
+}

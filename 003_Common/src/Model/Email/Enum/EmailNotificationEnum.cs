@@ -1,0 +1,9 @@
+namespace CymeZa.Model.Email.Enum
+{
+  public enum EmailNotificationEnum
+  {
+    ContactCreate = 1,
+    ContactUpdate = 2,
+    ContactTransfer = 3
+  }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace SwitchKioskControls.textbox
+{
+    public class DateTextBox : KioskTextBox
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Constructor method for DateTextBox.  Sets input pad type to date input pad by default. 
+        /// </summary>
+        public DateTextBox()
+        {
+            InitializeComponent();
+            this.InputPadType = 1;
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.InputPadType = 1;
+            this.TextChanged += new EventHandler(this.DateTextBox_TextChanged);
+        }
+
+        #endregion
+
+        #region Event Handlers
+
+        /// <summary>
+        /// When text changes, this keeps text in "MM/DD/YYYY" format.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void DateTextBox_TextChanged(object sender, EventArgs e)
+        {
+            string newVal = this.Text;
+            if (newVal.Length == 2 || newVal.Length == 5)
+                newVal += "/";
+            this.Text = newVal;
+            this.Select(this.Text.Length, 0);
+        }
+        #endregion
+
+    }
+}
