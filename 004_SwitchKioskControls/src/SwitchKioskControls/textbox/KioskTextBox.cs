@@ -6,6 +6,11 @@ namespace SwitchKioskControls.textbox
 {
     public class KioskTextBox : TextBox
     {
+        public static class Case
+        {
+            public const int NOTSET = -1;
+        }
+
         public event ScanCompleteEventHandler ScanComplete;
         public event EventHandler ScanStart;
 
