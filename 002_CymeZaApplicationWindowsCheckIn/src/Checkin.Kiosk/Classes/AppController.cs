@@ -1189,6 +1189,11 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
         #region Errors
 
+        public void handleException(System.Exception exception)
+        {
+            this.handleException(exception, this._currentForm);
+        }
+
         public void handleException(System.Exception exception, BaseForm currentForm)
         {
             this.handleException(exception, currentForm, null);
