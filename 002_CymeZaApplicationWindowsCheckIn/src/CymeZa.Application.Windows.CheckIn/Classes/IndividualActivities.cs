@@ -880,13 +880,13 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			StringBuilder filter = new StringBuilder();
 			filter.Append("ACTIVE_CHECKIN_ID = ").Append(activeCheckinID).Append(" AND IS_OPEN = 1 ");
 
-			filter.Append("AND ((DATE_RANGE_TYPE_ID = ").Append((int)Common.Ministry.Enum.AgeRangeType.Date);
+			filter.Append("AND ((DATE_RANGE_TYPE_ID = ").Append((int)Common.Ministry.Enum.AgeRangeType.DateOfBirth);
 			filter.Append(" AND START_AGE_DATE <= #").Append(dob).Append("# AND END_AGE_DATE >= #").Append(dob).Append("#) ");
 
-			filter.Append("OR (DATE_RANGE_TYPE_ID = ").Append((int)Common.Ministry.Enum.AgeRangeType.Month);
+			filter.Append("OR (DATE_RANGE_TYPE_ID = ").Append((int)Common.Ministry.Enum.AgeRangeType.Months);
 			filter.Append(" AND START_AGE_RANGE <= ").Append(ageInMonth).Append(" AND END_AGE_RANGE >= ").Append(ageInMonth).Append(") ");
 
-			filter.Append("OR (DATE_RANGE_TYPE_ID = ").Append((int)Common.Ministry.Enum.AgeRangeType.Year);
+			filter.Append("OR (DATE_RANGE_TYPE_ID = ").Append((int)Common.Ministry.Enum.AgeRangeType.Years);
 			filter.Append(" AND START_AGE_RANGE <= ").Append(ageInYear).Append(" AND END_AGE_RANGE >= ").Append(ageInYear).Append(") )");
 			return filter.ToString();
 		}
@@ -923,8 +923,8 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 					DateTime dob = DateTime.Parse(_currentIndividualRow.DATE_OF_BIRTH);
 					DateTime now = this.AppController.GetCurrentLocalTime();
 					int ageInYear = DateTimeHelper.GetAge(dob, now);
-					int ageInMonth = (int)CymeZa.Common.Ministry.AgeHelper.AgeDiff(Common.Ministry.Enum.AgeRangeType.Month, dob, now);
-					int ageInYear2 = (int)CymeZa.Common.Ministry.AgeHelper.AgeDiff(Common.Ministry.Enum.AgeRangeType.Year, dob, now);
+					int ageInMonth = (int)AgeHelper.AgeDiff(Common.Ministry.Enum.AgeRangeType.Months, dob, now);
+					int ageInYear2 = (int)AgeHelper.AgeDiff(Common.Ministry.Enum.AgeRangeType.Years, dob, now);
 
 					if (ageInYear >= startAge && ageInYear <= endAge)
 					{

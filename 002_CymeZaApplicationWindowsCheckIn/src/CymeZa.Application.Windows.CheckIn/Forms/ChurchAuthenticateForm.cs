@@ -64,7 +64,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
         this.errorMessageLabel.Text = "";
         this.errorMessageLabel.Visible = false;
         string userName = this.userNameTextBox.Text.Trim();
-        string password = EncryptionUtil.EncryptValue(this.passwordTextBox.Text.Trim(), CymeZa.Common.Enum.EncryptionValueType.Password);
+        string password = EncryptionUtil.EncryptValue(this.passwordTextBox.Text.Trim(), CymeZa.Common.Enum.EncryptionValueType.FTUserPassword);
         string churchCode = this.churchCodeTextBox.Text.Trim();
         if (userName.Length < 1)
           this.errorMessageLabel.Text = "     Please enter a User Name.";

@@ -9,6 +9,7 @@ using CymeZa.Application.Windows.CheckIn;
 using CymeZa.Application.Windows.CheckIn.Forms;
 using CymeZa.Application.Windows.CheckIn.Controls;
 using CymeZa.Application.Windows.CheckIn.PeopleData;
+using SwitchKioskControls;
 
 namespace CymeZa.Application.Windows.CheckIn.Classes
 {

@@ -474,7 +474,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                 _checkinHash.Clear();
 
                 UpdateIndividualLabels();
-                if (_householdDataSet.INDIVIDUAL.Rows.Count == _householdMemberCounter)
+                if (_householdDataSet.INDIVIDUAL.Rows.Count - 1 == _householdMemberCounter)
                 {
                     nextButton.Text = "Review Check-ins";
                 }
@@ -1474,7 +1474,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                 if (bitmap != null)
                     activeCheckinButton.Image = bitmap;
                 
-                _checkinHash.Remove((int)this._currentCheckInForEdit.ActiveCheckinRow["activity_instance_id"]);
+                _checkinHash.Remove((int)this._currentCheckInForEdit.ActiveCheckinRow["active_checkin_id"]);
 
                 int groupNumber = 0;
                 IEnumerator groupEnum;

@@ -262,7 +262,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                 }
                 else
                 {
-                    int printType = (ScanningController.TagOptions == TagOption.Security) ? 2 : 1;
+                    int printType = (ScanningController.TagOptions == ScanningController.NameTagOptions.Always) ? 2 : 1;
                     TagRenderer.RenderCheckinTags(AppController.LastCheckin, AppController, AppController.CurrentHouseholdDS, printType);
                     AppController.changeToForm(AppController.SelfCheckinFinishForm);
                 }

@@ -15,6 +15,8 @@ using CymeZa.Application.Windows.CheckIn.Forms;
 using System.Collections.Generic;
 using Theme = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme;
 using CymeZa.Application.Windows.CheckIn.Controls;
+using CymeZa.Common.Ministry.Enum;
+using CymeZa.Common.People.Enum;
 
 namespace CymeZa.Application.Windows.CheckIn.Classes
 {
@@ -67,7 +69,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
             try
             {
-                DataRow[] individuals = ihSearch.INDIVIDUAL.Select("BAR_CODE = " + barCode);
+                DataRow[] individuals = ihSearch.INDIVIDUAL.Select("BAR_CODE = '" + barCode + "'");
 
                 foreach (DataRow individual in individuals)
                 {
@@ -92,7 +94,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
             try
             {
-                DataRow[] individuals = ihSearch.INDIVIDUAL.Select("BAR_CODE = " + barCode + " AND HOUSEHOLD_ID = " + householdId);
+                DataRow[] individuals = ihSearch.INDIVIDUAL.Select("BAR_CODE = '" + barCode + "'" + " AND HOUSEHOLD_ID = " + householdId);
 
                 foreach (DataRow individual in individuals)
                 {
@@ -326,7 +328,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			foreach(IndividualHouseholdSearch.INDIVIDUALRow individualRow in household.GetINDIVIDUALRows())
 			{
 				// don't include the 'visitor' people when building the list of of names
-				if(individualRow.HOUSEHOLD_MEMBER_TYPE_ID != (int)AppController.HouseholdMemberTypeEnum.Visitor)
+				if(individualRow.HOUSEHOLD_MEMBER_TYPE_ID != (int)HouseholdMemberType.Visitor)
 				{
 					string individualLastName = "";
 
@@ -519,7 +521,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 						CheckInItem item = CreateCheckInItem(individual, _appController.LastCheckin);
 						if(HasAssignment(item))
 						{
-							if(individual.HOUSEHOLD_MEMBER_TYPE_ID == (int)AppController.HouseholdMemberTypeEnum.Visitor && fetchVisitors )
+							if(individual.HOUSEHOLD_MEMBER_TYPE_ID == (int)HouseholdMemberType.Visitor && fetchVisitors )
 							{
 								visitors.Add(item);
 							}
@@ -560,7 +562,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 						CheckInItem item = CreateCheckInItem(individual, _appController.LastCheckin);
 						if(HasAssignment(item))
 						{
-							if(individual.HOUSEHOLD_MEMBER_TYPE_ID == (int)AppController.HouseholdMemberTypeEnum.Visitor && fetchVisitors )
+							if(individual.HOUSEHOLD_MEMBER_TYPE_ID == (int)HouseholdMemberType.Visitor && fetchVisitors )
 							{
 								visitors.Add(item);
 							}
@@ -642,16 +644,16 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 				CheckInForEdit detail = ia.FindActivityDetailForSelfCheckin(dr);
 				if(detail != null)
 				{
-					bool isParticipant = detail.IndividualTypeId == (int)AppController.IndividualTypeEnum.Participant;
+					bool isParticipant = detail.IndividualTypeId == (int)IndividualTypeGroupType.Participant;
 					TwoLineCheckBox hhb = this.CreateSelfCheckInButton(detail.IsCheckedIn, isParticipant);
-					hhb.TopLabelText = ControlUtilities.FitText((string)dr["ACTIVITY_NAME"], hhb);
+					hhb.TopLabelText = ControlUtilities.FitText((string)dr["ACTIVITY_NAME"], hhb, null);
 					DateTime start = DateTime.Parse((string)dr["START_DATE_TIME"]);
 					hhb.BottomLabelText = start.ToString(_appController.ShortTimePattern);
 
 					DataRow[] detailRows = checkins.Tables["ACTIVE_DETAIL_CHECKIN"].Select("ACTIVITY_DETAIL_ID = " + detail.ActivityDetailId.ToString());
 					if (detailRows.Length > 0)
 					{
-						hhb.Text = ControlUtilities.FitText((string)detailRows[0]["ACTIVITY_DETAIL_NAME"], hhb);
+						hhb.Text = ControlUtilities.FitText((string)detailRows[0]["ACTIVITY_DETAIL_NAME"], hhb, null);
 						if (!detail.IsCheckedIn)
 						{
 							CheckedIns[hhb] = detail;
