@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Threading;
 using CymeZa.Common.Enum;
-using CymeZa.Common.BL;
 using CymeZa.Common.Util;
 
 namespace CymeZa.Common.Entity

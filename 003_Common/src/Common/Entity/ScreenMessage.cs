@@ -1,4 +1,4 @@
-namespace Foundation.Common.Entity
+namespace Foundation.Common.Enum
 {
   public enum ScreenMessageType
   {

@@ -16,6 +16,7 @@ namespace CymeZa.Common.Util
     FullDateTimePattern,
     RFC1123Pattern,
     SortableDateTimePattern,
-    UniversalSortableDateTimePattern
+    UniversalSortableDateTimePattern,
+    Input
   }
 }

@@ -4,7 +4,6 @@ using CymeZa.Common.Entity;
 using CymeZa.Common.Enum;
 using CymeZa.Common.Contribution.Enum;
 using CymeZa.Common.Util;
-using CymeZa.Common.Constants;
 
 namespace CymeZa.Common.Contribution.Entity
 {

@@ -1,7 +1,6 @@
 using System;
 
 using CymeZa.Common.Entity;
-using CymeZa.Common.Constants;
 
 namespace CymeZa.Common.Contribution.Entity
 {

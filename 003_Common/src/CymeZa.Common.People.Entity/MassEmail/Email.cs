@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using CymeZa.Common.Church.Entity;
 using CymeZa.Common.Entity;
-using CymeZa.Common.Entity.User;
 using CymeZa.Common.Enum;
 using CymeZa.Common.Security;
 using CymeZa.Common.Util;

@@ -5,8 +5,6 @@ using Foundation.Common.ViewProxies;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
-using DateUtil = CymeZa.Common.Util.DateUtil;
-using StringUtil = CymeZa.Common.Util.StringUtil;
 
 namespace CymeZa.Common.People.Entity.MassEmail
 {

@@ -1,12 +1,9 @@
 using System;
-using CymeZa.Common.Attribute.Validation;
 using CymeZa.Common.Church.Entity.Contacts;
 using CymeZa.Common.Entity;
 using CymeZa.Common.Enum;
 using CymeZa.Common.Util;
 
-using DateUtil = CymeZa.Common.Util.DateUtil;
-using StringUtil = CymeZa.Common.Util.StringUtil;
 
 namespace CymeZa.Common.People.Entity.MassEmail
 {

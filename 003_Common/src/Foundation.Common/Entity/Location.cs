@@ -83,7 +83,7 @@ namespace Foundation.Common.Entity
     /// that can only hold objects of type location.
     /// </summary>
     [Serializable()]
-    public class LocationCollection : CollectionBase
+    public class LocationCollection : CollectionBase, IEnumerable
     {
         /// <summary>
         /// Basic constructor that inherits from the CollectionBase class

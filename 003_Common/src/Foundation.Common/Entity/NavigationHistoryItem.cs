@@ -51,7 +51,7 @@ namespace Foundation.Common.Entity
     /// that can only hold objects of type NavigationHistoryItem
     /// </summary>
     [Serializable()]
-    public class NavigationHistoryItemCollection : CollectionBase
+    public class NavigationHistoryItemCollection : CollectionBase, IEnumerable
     {
         /// <summary>
         /// Basic constructor that inherits from the CollectionBase class

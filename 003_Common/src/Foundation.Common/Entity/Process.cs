@@ -39,7 +39,7 @@ namespace Foundation.Common.Entity
     /// that can only hold objects of type Process
     /// </summary>
     [Serializable()]
-    public class ProcessList : CollectionBase
+    public class ProcessList : CollectionBase, IEnumerable
     {
         private int _currentIndex = 0;
         /// <summary>

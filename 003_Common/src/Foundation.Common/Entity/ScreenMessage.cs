@@ -63,7 +63,7 @@ namespace Foundation.Common.Entity
     /// that can only hold objects of type ScreenMessage.
     /// </summary>
     [Serializable()]
-    public class ScreenMessageCollection : CollectionBase
+    public class ScreenMessageCollection : CollectionBase, IEnumerable
     {
         /// <summary>
         /// MessageType identifies how all messages in the collection should be formatted

@@ -56,7 +56,7 @@ namespace Foundation.Common.Entity
     /// that can only hold objects of type SessionObject.
     /// </summary>
     [Serializable()]
-    public class SessionObjectCollection : CollectionBase
+    public class SessionObjectCollection : CollectionBase, IEnumerable
     {
         /// <summary>
         /// Basic constructor that inherits from the CollectionBase class

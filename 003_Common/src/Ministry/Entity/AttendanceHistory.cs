@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using CymeZa.Common.Util;
 using CymeZa.Common.Entity;
-using CymeZa.Common.Exceptions;
 
 namespace CymeZa.Common.Ministry.Entity
 {

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using CymeZa.Common.Util;
 using CymeZa.Common.Entity;
-using CymeZa.Common.Exceptions;
 using System.Xml.Serialization;
 
 namespace CymeZa.Common.Ministry.Entity

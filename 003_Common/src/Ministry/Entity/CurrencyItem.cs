@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CymeZa.Common.Exceptions;
 
 namespace CymeZa.Common.Ministry.Entity
 {

@@ -3,7 +3,6 @@ using System.Web;
 using System.Xml.Serialization;
 using CymeZa.Common.Util;
 using CymeZa.Common.Entity;
-using CymeZa.Common.Exceptions;
 
 namespace CymeZa.Common.Ministry.Entity
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using CymeZa.Common.Security.Entity;
-using CymeZa.Common.Domain;
 using CymeZa.Common.Contribution.Enum.PaymentProcessing;
 using CymeZa.Common.Util;
 

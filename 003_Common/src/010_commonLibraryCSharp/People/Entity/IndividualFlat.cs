@@ -1,9 +1,7 @@
 using System;
 using CymeZa.Common.Church.Entity;
-using CymeZa.Common.Church.Resources;
 using CymeZa.Common.Entity;
 using CymeZa.Common.Enum;
-using CymeZa.Common.Resources;
 using CymeZa.Common.Util;
 using CymeZa.Common.People;
 using CymeZa.Common.People.Enum;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using CymeZa.Common.Church.Entity;
-using CymeZa.Common.Church.Resources;
 using CymeZa.Common.Util;
 
 namespace CymeZa.Common.People.Entity

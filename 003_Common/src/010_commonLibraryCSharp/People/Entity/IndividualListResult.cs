@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using CymeZa.Common.People.Entity;
 using CymeZa.Common.Util;
-using CymeZa.Common.Resources;
-using CymeZa.Common.Times.Entity;
 using CymeZa.Common.Entity; 
 
 

@@ -1,13 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using ML = CymeZa.Common.Church.Resources.MasterListID;
 using CymeZa.Common.Church.Entity;
-using CymeZa.Common.Church.Resources;
 using CymeZa.Common.Enum;
-using CymeZa.Common.Exceptions;
 using CymeZa.Common.Util;
 using  CymeZa.Common.Entity;
-using CymeZa.Common.Resources;
 
 namespace CymeZa.Common.People.Entity
 {

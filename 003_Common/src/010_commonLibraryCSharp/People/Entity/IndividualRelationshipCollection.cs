@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using CymeZa.Common.Church.Entity;
-using CymeZa.Common.Church.Resources;
 
 namespace CymeZa.Common.People.Entity
 {

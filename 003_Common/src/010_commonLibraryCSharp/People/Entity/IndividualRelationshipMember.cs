@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using ML = CymeZa.Common.Church.Resources.MasterListID;
 using CymeZa.Common.Church.Entity;
-using CymeZa.Common.Church.Resources;
 using CymeZa.Common.Enum;
-using CymeZa.Common.Exceptions;
 using CymeZa.Common.Util;
 
 namespace CymeZa.Common.People.Entity

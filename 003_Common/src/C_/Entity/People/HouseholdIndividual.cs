@@ -6,7 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using CymeZa.Common.Entity;
 using CymeZa.Common.People.Enum;
 using CymeZa.Common.Util;
-using CymeZa.Common.Validation;
 using CymeZa.Common.Contribution.Entity;
 using CymeZa.Common.People.Entity.Gifted;
 using CymeZa.Common.Church.Entity.Contacts;

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
 using CymeZa.Common.Entity;
-using CymeZa.Common.Entity.Generic;
-using CymeZa.Common.Validation;
 using CymeZa.Common.Util;
 
 namespace CymeZa.Common.People.Entity

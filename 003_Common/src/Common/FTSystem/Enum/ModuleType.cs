@@ -77,6 +77,20 @@ namespace CymeZa.Common.FTSystem.Enum
 
     AdhocReporting = 35,
     
-    GroupSOC = 36
+    GroupSOC = 36,
+
+    PrivacyPolicy = 37,
+
+    TermsOfUsePolicy = 38,
+
+    Copyright = 39,
+
+    CustomFooterLink = 40,
+
+    CustomHeaderLink = 41,
+
+    LoginRecover = 42,
+
+    AboutPage = 43
   }
 }

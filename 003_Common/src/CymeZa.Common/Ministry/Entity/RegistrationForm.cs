@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using CymeZa.Common.Util;
 using CymeZa.Common.Enum;
 using CymeZa.Common.Entity;
-using CymeZa.Common.Indexes;
 using CymeZa.Common.Ministry.Enum;
 
 namespace CymeZa.Common.Ministry.Entity

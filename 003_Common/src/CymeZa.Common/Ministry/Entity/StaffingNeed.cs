@@ -5,7 +5,6 @@ using CymeZa.Common.Entity;
 using CymeZa.Common.Enum;
 using CymeZa.Common.Util;
 
-using CymeZa.Common.Access;
 
 namespace CymeZa.Common.Ministry.Entity
 {

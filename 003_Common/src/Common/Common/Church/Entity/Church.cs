@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Fellowship = CymeZa.Common;
 using CymeZa.Common.FTSystem.Entity;
 using Foundation.Common.Attribute;
-using Dao = AlnoTix.Foundation.BusinessTier.Common.Tools.DataAccessObjects;
 
 namespace CymeZa.Common.Church.Entity {
 	/// <summary>
@@ -127,13 +126,13 @@ namespace CymeZa.Common.Church.Entity {
         /// </summary>
         public bool HasWebLink {
             get {
-                if (Modules.FindByID(FTSystem.Enum.Module.PrivacyPolicy) != null || 
-                    Modules.FindByID(FTSystem.Enum.Module.TermsOfUsePolicy) != null ||
-                    Modules.FindByID(FTSystem.Enum.Module.Copyright) != null ||
-                    Modules.FindByID(FTSystem.Enum.Module.CustomFooterLink) != null ||
-                    Modules.FindByID(FTSystem.Enum.Module.CustomHeaderLink) != null ||
-                    Modules.FindByID(FTSystem.Enum.Module.LoginRecover) != null ||
-                    Modules.FindByID(FTSystem.Enum.Module.AboutPage) != null) {
+                if (Modules.FindByID(FTSystem.Enum.ModuleType.PrivacyPolicy) != null || 
+                    Modules.FindByID(FTSystem.Enum.ModuleType.TermsOfUsePolicy) != null ||
+                    Modules.FindByID(FTSystem.Enum.ModuleType.Copyright) != null ||
+                    Modules.FindByID(FTSystem.Enum.ModuleType.CustomFooterLink) != null ||
+                    Modules.FindByID(FTSystem.Enum.ModuleType.CustomHeaderLink) != null ||
+                    Modules.FindByID(FTSystem.Enum.ModuleType.LoginRecover) != null ||
+                    Modules.FindByID(FTSystem.Enum.ModuleType.AboutPage) != null) {
                     return true;
                 } else {
                     return false;
@@ -146,7 +145,7 @@ namespace CymeZa.Common.Church.Entity {
         /// </summary>
         public bool CanVerifyAddresses {
             get {
-                if (Modules.FindByID(FTSystem.Enum.Module.AddressVerification) != null) {
+                if (Modules.FindByID(FTSystem.Enum.ModuleType.QASAddressVerification) != null) {
                     return true;
                 } else {
                     return false;

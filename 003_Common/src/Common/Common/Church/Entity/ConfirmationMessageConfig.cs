@@ -3,10 +3,7 @@ using System.Xml.Serialization;
 
 using Fellowship = CymeZa.Common;
 using CymeZa.Common.FTSystem.Entity;
-using Foundation.DataTier.Common.Tools;
 using Foundation.Common;
-using Foundation.DataTier.Common.DataAccessObjects;
-using Dao = AlnoTix.Foundation.BusinessTier.Common.Tools.DataAccessObjects;
 
 
 namespace CymeZa.Common.Church.Entity {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using Fellowship = CymeZa.Common;
 using CymeZa.Common.FTSystem.Entity;
-using Dao = AlnoTix.Foundation.BusinessTier.Common.Tools.DataAccessObjects;
 
 namespace CymeZa.Common.Church.Entity {
 	/// <summary>

@@ -2,10 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 using Fellowship = CymeZa.Common;
-using Foundation.DataTier.Common.Tools;
 using Foundation.Common;
-using Foundation.DataTier.Common.DataAccessObjects;
-using Dao = AlnoTix.Foundation.BusinessTier.Common.Tools.DataAccessObjects;
 
 
 namespace CymeZa.Common.Church.Entity {

@@ -2,7 +2,7 @@ namespace CymeZa.Common.Ministry.Enum.CheckinTheme
 {
   public enum ImageType
   {
-    GeneralBackground = 1,
+    ControlBackground = 1,
     WelcomeScreen = 2,
     ConfirmScreen = 3
   }

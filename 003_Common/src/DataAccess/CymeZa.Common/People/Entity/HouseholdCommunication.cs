@@ -7,7 +7,6 @@ namespace CymeZa.Common.People.Entity
     using CymeZa.Common.Entity;
     using CymeZa.Common.People.Enum;
     using CymeZa.Common.Util;
-    using CymeZa.Common.Util.Validation;
 
     /// <summary>
     /// [Client] Communication Entity

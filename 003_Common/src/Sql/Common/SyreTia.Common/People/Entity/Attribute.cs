@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using CymeZa.Common.Entity;
-using CymeZa.Common.Service;
 using CymeZa.Common.Util;
 #endregion
 

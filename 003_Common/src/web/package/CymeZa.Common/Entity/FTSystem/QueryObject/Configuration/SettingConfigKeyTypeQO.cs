@@ -2,7 +2,6 @@
 using System;
 using CymeZa.Common.Util;
 using CymeZa.Common.Enum;
-using CymeZa.Common.QueryObject.Sorting;
 #endregion
 
 namespace CymeZa.Common.FTSystem.QueryObject.Configuration
