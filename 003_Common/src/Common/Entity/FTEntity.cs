@@ -170,7 +170,7 @@ namespace CymeZa.Common.Entity
 
                 xml = stringWriter.ToString().Replace("utf-16", "utf-8").Trim();
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 throw;
             }

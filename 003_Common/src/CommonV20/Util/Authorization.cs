@@ -50,7 +50,7 @@ namespace CymeZa.Common.Util
                     aSoapService.Credentials = mycache;
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new AuthorizationException("Unable to authenticate soap proxy.", e);
             }

@@ -46,12 +46,14 @@ namespace Foundation.Common.Entity
             _errorMessages.Clear();
             foreach (PropertyInfo property in this.GetType().GetProperties())
             {
+                // the validators in the order they are declared; the first that fails gives the property's message
                 foreach (Validator validator in property.GetCustomAttributes(typeof(Validator), true))
                 {
                     bool valid = parms == null ? validator.IsValid(property, this) : validator.IsValid(property, this, parms);
-                    if (!valid && !_errorMessages.ContainsKey(property.Name))
+                    if (!valid)
                     {
                         _errorMessages.Add(property.Name, validator.GetMessage(property.Name));
+                        break;
                     }
                 }
             }

@@ -25,8 +25,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public FunctionalArea this[int index]
 		{
-			get { return (FunctionalArea)List[index]; }
-			set { List[index] = value; }
+			get { return (FunctionalArea)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 

@@ -35,8 +35,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public Keyword this[int index]
 		{
-			get { return (Keyword)List[index]; }
-			set { List[index] = value; }
+			get { return (Keyword)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 

@@ -354,8 +354,8 @@ namespace CymeZa.Common.Reporting.Entity
         /// </summary>
         public ReportSearchResult this[int index]
         {
-            get { return (ReportSearchResult)List[index]; }
-            set { List[index] = value; }
+            get { return (ReportSearchResult)Items[index]; }
+            set { Items[index] = value; }
         }
         #endregion
 
@@ -406,8 +406,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public Report this[int index]
 		{
-			get { return (Report)List[index]; }
-			set { List[index] = value; }
+			get { return (Report)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 
@@ -616,8 +616,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public ReportGroup this[int index]
 		{
-			get { return (ReportGroup)List[index]; }
-			set { List[index] = value; }
+			get { return (ReportGroup)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 
@@ -815,8 +815,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public ReportGroupType this[int index]
 		{
-			get { return (ReportGroupType)List[index]; }
-			set { List[index] = value; }
+			get { return (ReportGroupType)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 

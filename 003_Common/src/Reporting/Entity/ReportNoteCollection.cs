@@ -24,8 +24,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public ReportNote this[int index]
 		{
-			get { return (ReportNote)List[index]; }
-			set { List[index] = value; }
+			get { return (ReportNote)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 

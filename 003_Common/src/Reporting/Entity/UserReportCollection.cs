@@ -72,8 +72,8 @@ namespace CymeZa.Common.Reporting.Entity
 		/// </summary>
 		public UserReport this[int index]
 		{
-			get { return (UserReport)List[index]; }
-			set { List[index] = value; }
+			get { return (UserReport)Items[index]; }
+			set { Items[index] = value; }
 		}
 		#endregion
 	}

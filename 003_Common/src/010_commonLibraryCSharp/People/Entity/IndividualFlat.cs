@@ -16,7 +16,7 @@ namespace CymeZa.Common.People.Entity
     [Serializable]
     public class IndividualFlat : IIndividual
     {
-        private StatusGroup _statusGroup;
+        private Enum.StatusGroup _statusGroup;
         private int _householdID = int.MinValue;
         private int _individualID = int.MinValue;
         private string _lastName = null;
@@ -50,7 +50,7 @@ namespace CymeZa.Common.People.Entity
         private bool _addressUspsVerified = false;
         private string _householdName = string.Empty;
         private int _householdPositionID = int.MinValue;
-        private HouseholdMemberType _householdPosition = HouseholdMemberType.Other;
+        private Enum.HouseholdMemberType _householdPosition = Enum.HouseholdMemberType.Other;
         private string _facebook = string.Empty;
         private string _twitter = string.Empty;
         private string _linkedIn = string.Empty;
@@ -184,7 +184,7 @@ namespace CymeZa.Common.People.Entity
             get { return _statusSelectListName; }
             set { _statusSelectListName = value; }
         }
-        public StatusGroup StatusGroupID
+        public Enum.StatusGroup StatusGroupID
         {
             get { return _statusGroup; }
             set { _statusGroup = value; }
@@ -494,7 +494,7 @@ namespace CymeZa.Common.People.Entity
             }
 
             _statusID = Convert.ToInt32(dr["STATUS_ID"]);
-            _statusGroup = (StatusGroup)Convert.ToInt32(dr["STATUS_GROUP_ID"]);
+            _statusGroup = (Enum.StatusGroup)Convert.ToInt32(dr["STATUS_GROUP_ID"]);
 
             if (!Convert.IsDBNull(dr["HOUSEHOLD_NAME"]))
             {
@@ -519,7 +519,7 @@ namespace CymeZa.Common.People.Entity
             if (!Convert.IsDBNull(dr["Household_Member_Type_ID"]))
             {
                 _householdPositionID = Convert.ToInt32(dr["Household_Member_Type_ID"]);
-                _householdPosition = (HouseholdMemberType)Convert.ToInt32(dr["Household_Member_Type_ID"]);
+                _householdPosition = (Enum.HouseholdMemberType)Convert.ToInt32(dr["Household_Member_Type_ID"]);
             }
 
             if (!Convert.IsDBNull(dr["Marital_Status"]))

@@ -149,7 +149,7 @@ namespace CymeZa.Common.People.Entity
 
     public override bool Validate()
     {
-      _validationResults = Validation.Validate(this);
+      _validationResults = Microsoft.Practices.EnterpriseLibrary.Validation.Validation.Validate(this);
       return _validationResults.IsValid;
     }
 

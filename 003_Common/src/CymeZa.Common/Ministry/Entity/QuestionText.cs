@@ -15,7 +15,7 @@ namespace CymeZa.Common.Ministry.Entity
 	public class QuestionText : FTEntity
 	{
 		private int _questionTextID = int.MinValue;
-		private DataType _dataType = DataType.Null;
+		private Enum.DataType _dataType = Enum.DataType.Null;
 		private int _optionTableID = int.MinValue;
 		private string _questionText = null;
 		private string _optionalText = null;
@@ -55,7 +55,7 @@ namespace CymeZa.Common.Ministry.Entity
 		/// <summary>
 		/// Get or set QuestionDataType
 		/// </summary>
-		public DataType QuestionDataType
+		public Enum.DataType QuestionDataType
 		{
 			get
 			{

@@ -151,7 +151,7 @@ public class Household : FTEntity
 
             foreach (HouseholdIndividual individual in this.Individuals)
             {
-                if (individual.HouseholdMemberType != HouseholdMemberType.Visitor)
+                if (individual.HouseholdMemberType != Enum.HouseholdMemberType.Visitor)
                     members.Add(individual);
             }
             members.Sort(Compare);
@@ -167,7 +167,7 @@ public class Household : FTEntity
 
             foreach (HouseholdIndividual individual in this.Individuals)
             {
-                if (individual.HouseholdMemberType == HouseholdMemberType.Visitor)
+                if (individual.HouseholdMemberType == Enum.HouseholdMemberType.Visitor)
                     members.Add(individual);
             }
             members.Sort(Compare);
@@ -183,9 +183,9 @@ public class Household : FTEntity
 
             foreach (HouseholdIndividual individual in this.Individuals)
             {
-                if (individual.HouseholdMemberType == HouseholdMemberType.Head ||
-                    individual.HouseholdMemberType == HouseholdMemberType.Spouse ||
-                    individual.HouseholdMemberType == HouseholdMemberType.Other)
+                if (individual.HouseholdMemberType == Enum.HouseholdMemberType.Head ||
+                    individual.HouseholdMemberType == Enum.HouseholdMemberType.Spouse ||
+                    individual.HouseholdMemberType == Enum.HouseholdMemberType.Other)
                     heads.Add(individual);
             }
             return heads;

@@ -67,7 +67,7 @@ namespace CymeZa.Common.People.Entity
 
 	[Serializable]
 	[System.Xml.Serialization.XmlInclude(typeof(CymeZa.Common.People.Entity.School))]
-	public class SchoolCollection : CymeZa.Common.Entity.FTCollection
+	public class SchoolCollection : CymeZa.Common.FTCollection
 	{
 		public SchoolCollection(){}
 

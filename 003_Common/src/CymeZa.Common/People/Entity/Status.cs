@@ -189,7 +189,7 @@ namespace CymeZa.Common.People.Entity
 
 	[Serializable]
 	[System.Xml.Serialization.XmlInclude(typeof(CymeZa.Common.People.Entity.Status))]
-	public class StatusCollection : CymeZa.Common.Entity.FTCollection
+	public class StatusCollection : CymeZa.Common.FTCollection
 	{
 		public StatusCollection(){}
 

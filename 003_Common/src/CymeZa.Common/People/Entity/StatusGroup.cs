@@ -78,7 +78,7 @@ namespace CymeZa.Common.People.Entity
 
 	[Serializable]
 	[System.Xml.Serialization.XmlInclude(typeof(CymeZa.Common.People.Entity.StatusGroup))]
-	public class StatusGroupCollection : CymeZa.Common.Entity.FTCollection
+	public class StatusGroupCollection : CymeZa.Common.FTCollection
 	{
 		public StatusGroupCollection(){}
 

@@ -107,7 +107,7 @@ namespace CymeZa.Common.People.Entity
 
 	[Serializable]
 	[System.Xml.Serialization.XmlInclude(typeof(CymeZa.Common.People.Entity.StatusSelectList))]
-	public class StatusSelectListCollection : CymeZa.Common.Entity.FTCollection
+	public class StatusSelectListCollection : CymeZa.Common.FTCollection
 	{
 		public StatusSelectListCollection(){}
 

@@ -6,6 +6,7 @@ using CymeZa.Common.Entity;
 
 namespace CymeZa.Common.People.Entity
 {
+	using Enum = CymeZa.Common.Enum;
 	[Serializable]
 	public abstract class Individual : FTEntity, IIndividual
 	{

@@ -12,16 +12,16 @@ namespace CymeZa.Common.People.Entity.MassEmail
 
         #region Private Variables
 
-        private int _id								= NullUtil.Int();
-		private int _typeID							= NullUtil.Int();
+        private int _id								= NullUtil.Int;
+		private int _typeID							= NullUtil.Int;
 		private string _name						= NullUtil.String();
 		private string _address						= NullUtil.String();
-		private int _householdID					= NullUtil.Int();
-		private int _individualID					= NullUtil.Int();
-		private int _total							= NullUtil.Int();
-        private int _exclusions = NullUtil.Int();
-		private int _emailRecipientGroupID			= NullUtil.Int();
-        private int _emailRecipientStatusID = NullUtil.Int();
+		private int _householdID					= NullUtil.Int;
+		private int _individualID					= NullUtil.Int;
+		private int _total							= NullUtil.Int;
+        private int _exclusions = NullUtil.Int;
+		private int _emailRecipientGroupID			= NullUtil.Int;
+        private int _emailRecipientStatusID = NullUtil.Int;
 
         #endregion
 

@@ -12,11 +12,11 @@ namespace CymeZa.Common.People.Entity.MassEmail
 
         #region Private Variables
 
-        private int _emailRecipientGroupID = NullUtil.Int();
-        private int _emailID = NullUtil.Int();
+        private int _emailRecipientGroupID = NullUtil.Int;
+        private int _emailID = NullUtil.Int;
         private string _emailRecipientGroupName = NullUtil.String();
-        private int _groupListID = NullUtil.Int();
-        private int _emailRecipientGroupTypeID = NullUtil.Int();
+        private int _groupListID = NullUtil.Int;
+        private int _emailRecipientGroupTypeID = NullUtil.Int;
         private EmailRecipientCollection _recipients = null;
 
         #endregion

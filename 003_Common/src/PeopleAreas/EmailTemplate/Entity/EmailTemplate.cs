@@ -17,8 +17,8 @@ namespace CymeZa.Common.People.Entity.MassEmail
         #region Private Variables
 
         private ValidationResults _validationResults;
-        private int _emailTemplateID            = NullUtil.Int();
-        private int _userID                     = NullUtil.Int();
+        private int _emailTemplateID            = NullUtil.Int;
+        private int _userID                     = NullUtil.Int;
         private string _templateName            = NullUtil.String();
         private bool _isShared                  = NullUtil.Bool();
 

@@ -13,8 +13,8 @@ namespace CymeZa.Common.People.Entity.MassEmail
 
         #region Private Variables
 
-        private int _emailUserProxyID = NullUtil.Int();
-        private int _proxyForUserID = NullUtil.Int();
+        private int _emailUserProxyID = NullUtil.Int;
+        private int _proxyForUserID = NullUtil.Int;
         private string _fromEmailDisplayName = NullUtil.String();
 
         #endregion

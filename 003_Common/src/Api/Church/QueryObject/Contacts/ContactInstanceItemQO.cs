@@ -1,5 +1,6 @@
 using System; 
 using CymeZa.Common.Util; 
+using CymeZa.Common.People.QueryObject.Notes;
 
 
 namespace CymeZa.Common.Church.QueryObject.Contacts

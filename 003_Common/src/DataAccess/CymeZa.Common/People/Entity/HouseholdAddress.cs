@@ -674,7 +674,7 @@ namespace CymeZa.Common.People.Entity
         /// </summary>
         /// <param name="addressType"></param>
         /// <returns></returns>
-        public HouseholdAddressCollection Exclude(AddressType addressType)
+        public HouseholdAddressCollection Exclude(People.Enum.AddressType addressType)
         {
             HouseholdAddressCollection addies = new HouseholdAddressCollection();
             int addressTypeID = (int)addressType;

@@ -146,7 +146,7 @@ namespace CymeZa.Common.People.Entity
         {
             get
             {
-                if ((CommunicationTypeID == (int)CommunicationType.Cell) || (CommunicationTypeID == (int)CommunicationType.Work))
+                if ((CommunicationTypeID == (int)People.Enum.CommunicationType.MobilePhone) || (CommunicationTypeID == (int)People.Enum.CommunicationType.WorkPhone))
                 {
                     if (_communicationValue.Length >= 4)
                     {
@@ -315,7 +315,7 @@ namespace CymeZa.Common.People.Entity
             string MetaTag = string.Empty;
             if (_communicationTypeID > int.MinValue)
             {
-                CommunicationType commType = (CommunicationType)_communicationTypeID;
+                People.Enum.CommunicationType commType = (People.Enum.CommunicationType)_communicationTypeID;
                 FieldInfo field = commType.GetType().GetField(commType.ToString());
                 if (field != null)
                 {

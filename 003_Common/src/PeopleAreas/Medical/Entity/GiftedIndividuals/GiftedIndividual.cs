@@ -11,10 +11,10 @@ namespace CymeZa.Common.People.Entity.Gifted
         #region Private Variables
 
         private GiftedIndividualAttributeCollection _giftedIndividualAttributes;
-        private int _gftIndividualID   = NullUtil.Int(); 
-        private int _individualID      = NullUtil.Int(); 
-        private int _gftProgramID      = NullUtil.Int(); 
-        private int _conductedByIndividualID = NullUtil.Int(); 
+        private int _gftIndividualID   = NullUtil.Int; 
+        private int _individualID      = NullUtil.Int; 
+        private int _gftProgramID      = NullUtil.Int; 
+        private int _conductedByIndividualID = NullUtil.Int; 
         private DateTime _assessmentDate = NullUtil.DateTimeNull;
  
         #endregion

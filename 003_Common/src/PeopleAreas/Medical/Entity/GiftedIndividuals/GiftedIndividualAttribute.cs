@@ -10,10 +10,10 @@ namespace CymeZa.Common.People.Entity.Gifted
 
         #region Private Variables
 
-        private int _gftIndividualID = NullUtil.Int();
-        private int _gftCategoryID = NullUtil.Int();
-        private int _gftAttributeID = NullUtil.Int();
-        private int _rank = NullUtil.Int();
+        private int _gftIndividualID = NullUtil.Int;
+        private int _gftCategoryID = NullUtil.Int;
+        private int _gftAttributeID = NullUtil.Int;
+        private int _rank = NullUtil.Int;
 
         #endregion
 

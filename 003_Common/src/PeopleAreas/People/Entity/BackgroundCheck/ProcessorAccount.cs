@@ -11,8 +11,8 @@ namespace CymeZa.Common.People.Entity.BackgroundCheck
 
 		#region Private Variables
 
-		private int _processorAccountID = NullUtil.Int();
-		private int _processorID = NullUtil.Int();
+		private int _processorAccountID = NullUtil.Int;
+		private int _processorID = NullUtil.Int;
 		private string _accountName = NullUtil.String();
 		private string _contactName = NullUtil.String();
 		private string _contactEmail = NullUtil.String(); 

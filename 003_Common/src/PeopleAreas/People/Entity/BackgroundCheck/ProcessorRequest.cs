@@ -12,15 +12,15 @@ namespace CymeZa.Common.People.Entity.BackgroundCheck
 	{
         #region Private Variables
 
-        private int _processorRequestID                 = NullUtil.Int();
-        private int _individualID                       = NullUtil.Int();
-        private int _retryCount                         = NullUtil.Int();
+        private int _processorRequestID                 = NullUtil.Int;
+        private int _individualID                       = NullUtil.Int;
+        private int _retryCount                         = NullUtil.Int;
         private DateTime _requestDate                   = NullUtil.DateTimeNull;
         private BackgroundCheckStatus _backgroundCheckStatus 
                                                         = BackgroundCheckStatus.Submitted;
         private string _trackingNumber                  = NullUtil.String();
         private string _reportXml                       = NullUtil.String();	
-        private int _processorAccountID = NullUtil.Int();
+        private int _processorAccountID = NullUtil.Int;
         private IndividualRequirement _individualRequirement = null;
 
         private HouseholdIndividual _individual = null;

@@ -1,0 +1,10 @@
+namespace CymeZa.Common.Contribution.Enum
+{
+  using System;
+
+  [ Serializable ]
+  public enum ContributionSearchDateType
+  {
+    Null = -2147483648
+  }
+}

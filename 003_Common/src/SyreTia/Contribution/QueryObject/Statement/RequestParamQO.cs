@@ -1,0 +1,8 @@
+using System;
+using CymeZa.Common.QueryObject;
+
+namespace CymeZa.Common.Contribution.QueryObject.Statement {
+	[Serializable]
+	public class RequestParamQO : FTQueryObject {
+	}
+}
