@@ -26,7 +26,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
                 {
                     if (!validator.IsValid(value))
                     {
-                        results.AddResult(new ValidationResult(validator.GetMessage(property.Name), target, property.Name, validator.Tag));
+                        results.AddResult(new ValidationResult(validator.GetMessage(property.Name), validator.Tag));
                     }
                 }
             }

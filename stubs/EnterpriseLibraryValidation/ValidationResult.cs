@@ -5,34 +5,17 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
     public class ValidationResult
     {
         private readonly string _message;
-        private readonly object _target;
-        private readonly string _key;
         private readonly string _tag;
 
-        public ValidationResult(string message, object target, string key, string tag)
+        public ValidationResult(string message, string tag)
         {
             _message = message;
-            _target = target;
-            _key = key;
             _tag = tag;
         }
 
         public string Message
         {
             get { return _message; }
-        }
-
-        public object Target
-        {
-            get { return _target; }
-        }
-
-        /// <summary>
-        /// The name of the property that failed.
-        /// </summary>
-        public string Key
-        {
-            get { return _key; }
         }
 
         public string Tag

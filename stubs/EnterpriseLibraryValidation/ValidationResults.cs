@@ -14,11 +14,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
             get { return _results.Count == 0; }
         }
 
-        public int Count
-        {
-            get { return _results.Count; }
-        }
-
         public void AddResult(ValidationResult result)
         {
             _results.Add(result);

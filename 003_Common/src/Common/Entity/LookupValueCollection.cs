@@ -41,11 +41,5 @@ namespace CymeZa.Common.Entity
             }
             return merged;
         }
-
-        public new LookupValue this[int index]
-        {
-            get { return (LookupValue)base[index]; }
-            set { base[index] = value; }
-        }
     }
 }

@@ -53,7 +53,7 @@ namespace CymeZa.Common.Util
 
         public static bool IsNull(double value)
         {
-            return value == double.MinValue || double.IsNaN(value);
+            return value == double.MinValue;
         }
 
         public static bool IsNull(byte value)

@@ -8,14 +8,9 @@ namespace Foundation.Common.ViewProxies
     /// The name/value pairs posted from a form. A value for an entity's property is posted
     /// under the property name, or under "EntityType.PropertyName".
     /// </summary>
-    [Serializable]
     public class ParameterCollection : NameValueCollection
     {
         public ParameterCollection()
-        {
-        }
-
-        public ParameterCollection(NameValueCollection parms) : base(parms)
         {
         }
 
