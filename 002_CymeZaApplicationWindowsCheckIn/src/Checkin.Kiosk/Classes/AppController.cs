@@ -22,6 +22,7 @@ using System.Drawing;
 using TimeZone = CymeZa.Common.Util.TimeZone;
 using TimeZoneInfo = CymeZa.Common.Church.Entity.TimeZoneInfo;
 using Setting = CymeZa.Common.FTSystem.Enum.Configuration.Setting;
+using Church = CymeZa.Application.Windows.CheckIn.ChurchData.Church;
 
 #endregion Using Directives
 
@@ -557,7 +558,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
                 if (this._monthDayPattern == null)
                 {
                     ChurchDataService churchSoap = this.ChurchSoap;
-                    this._monthDayPattern = churchSoap.GetChurchConfig(Setting.CCIMonthDayPattern, this.ChurchId, int.MinValue);
+                    this._monthDayPattern = churchSoap.GetChurchConfig(Setting.MonthDayPattern, this.ChurchId, int.MinValue);
                 }
                 return this._monthDayPattern;
             }
@@ -573,7 +574,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
                     ChurchDataService churchSoap = this.ChurchSoap;
                     if (this._churchRow != null)
                     {
-                        this._cultureName = churchSoap.GetChurchConfig(Setting.OptCultureName, this.ChurchId, int.MinValue);
+                        this._cultureName = churchSoap.GetChurchConfig(Setting.Culture, this.ChurchId, int.MinValue);
                     }
                 }
                 return this._cultureName;
@@ -588,7 +589,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
                 if (this._shortTimePattern == null)
                 {
                     ChurchDataService churchSoap = this.ChurchSoap;
-                    this._shortTimePattern = churchSoap.GetChurchConfig(Setting.CCIShortTimePattern, this.ChurchId, int.MinValue);
+                    this._shortTimePattern = churchSoap.GetChurchConfig(Setting.ShortTimePattern, this.ChurchId, int.MinValue);
                 }
                 return this._shortTimePattern;
             }

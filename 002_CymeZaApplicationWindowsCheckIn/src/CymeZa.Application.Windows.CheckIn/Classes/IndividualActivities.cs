@@ -4,7 +4,7 @@ using System.Data;
 using System.Diagnostics;
 using CymeZa.Common.Util;
 using CymeZa.Application.Windows.CheckIn.Forms;
-using CymeZa.Application.Windows.CheckIn.PeopleData.IndividualHouseholdSearch;
+using static CymeZa.Application.Windows.CheckIn.PeopleData.IndividualHouseholdSearch;
 using CymeZa.Application.Windows.CheckIn.ActivityData;
 
 namespace CymeZa.Application.Windows.CheckIn.Classes

@@ -6,6 +6,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
   using System.Windows.Forms;
   using ChurchData;
   using CheckinTheme;
+  using Theme = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme;
   using SwitchKioskControls;
   using SwitchKioskControls.textbox;
   using CymeZa.Common.Util;

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using CymeZa.Application.Windows.CheckIn.CheckinTheme;
+using Theme = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme;
 using CymeZa.Application.Windows.CheckIn.Classes;
 using CymeZa.PrintServices;
 using CymeZa.PrintServices.ZPL;

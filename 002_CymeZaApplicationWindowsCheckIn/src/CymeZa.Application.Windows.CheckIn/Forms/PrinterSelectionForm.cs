@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using SwitchKioskControls;
 using Microsoft.Win32;
 using CymeZa.Application.Windows.CheckIn.CheckinTheme;
+using Theme = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme;
 using CymeZa.Application.Windows.CheckIn.Classes;
 using CymeZa.Application.Windows.CheckIn.Controls;
 using CymeZa.PrintServices.ZPL;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using CymeZa.Application.Windows.CheckIn.Classes;
 using CymeZa.Application.Windows.CheckIn.CheckinTheme;
+using Theme = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme;
 
 // users are able to switch the check-in type. ie. assisted checkin or self checkin
 

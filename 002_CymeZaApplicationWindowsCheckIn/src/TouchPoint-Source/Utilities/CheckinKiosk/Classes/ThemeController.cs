@@ -5,6 +5,8 @@ using CymeZa.Application.Windows.CheckIn.ThemeService;
 using CymeZa.Common.Ministry.Enum.CheckinTheme;
 using CymeZa.Common.Ministry.Util.CheckinTheme;
 using CymeZa.Application.Windows.CheckIn.CheckinTheme;
+using CymeZa.Common.Ministry.Entity.CheckinTheme;
+using Theme = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme;
 using System.IO;
 
 namespace CymeZa.Application.Windows.CheckIn.Classes
@@ -15,7 +17,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
     /// </summary>
     public class ThemeController
     {
-        private static ThemeService _themeSoap = new ThemeService();
+        private static ThemeService.ThemeService _themeSoap = new ThemeService.ThemeService();
         private static readonly Size WindowSize = new Size(800, 600);
 
 
@@ -374,7 +376,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
         #region Get Methods
 
-        public static ThemeService ThemeDataService
+        public static ThemeService.ThemeService ThemeDataService
         {
             get { return _themeSoap; }
         }

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace CymeZa.Application.Windows.CheckIn.ChurchData {
+    using Setting = CymeZa.Common.FTSystem.Enum.Configuration.Setting;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
