@@ -87,7 +87,7 @@ namespace DataServices
         }
 
         /// <summary>
-        /// An entity whose properties and fields take the values of the row's columns of the same names.
+        /// An entity whose properties and fields take the values of the row's columns of the same names (others are left out).
         /// </summary>
         public static T Entity<T>(DataRow row) where T : new()
         {
@@ -99,13 +99,14 @@ namespace DataServices
                     continue;
                 }
                 PropertyInfo property = typeof(T).GetProperty(column.ColumnName);
+                FieldInfo field = typeof(T).GetField(column.ColumnName);
                 if (property != null)
                 {
                     property.SetValue(entity, row[column], null);
                 }
-                else
+                else if (field != null)
                 {
-                    typeof(T).GetField(column.ColumnName).SetValue(entity, row[column]);
+                    field.SetValue(entity, row[column]);
                 }
             }
             return entity;

@@ -1,0 +1,2 @@
+<%-- Stands in for the vendor's ThemeService (code in ThemeService.cs). --%>
+<%@ WebService Language="C#" Class="DataServices.ThemeService, DataServices" %>
