@@ -1,0 +1,79 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Web.Services.Protocols;
+using Xunit;
+
+namespace CheckIn.Tests
+{
+    /// <summary>
+    /// Runs the data-service stand-in (stubs/DataServices) on 127.0.0.1, on a free port, for the tests of the collection.
+    /// </summary>
+    public class DataServicesFixture : IDisposable
+    {
+        private readonly Process _server;
+
+        public DataServicesFixture()
+        {
+            // Under the test host, Mono's System.Web swaps in its own configuration system the first time a
+            // proxy reads its web-services section, and that one does not see this assembly's appSettings (the
+            // proxies' URLs): let the swap happen now, then put the client configuration back.
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            if (ConfigurationManager.AppSettings.Count > 0 && configSystem != null)
+            {
+                object clientConfiguration = configSystem.GetValue(null);
+                ConfigurationManager.GetSection("system.web/webServices");
+                configSystem.SetValue(null, clientConfiguration);
+            }
+
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "CheckIn.sln")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            string exe = Path.Combine(dir, "stubs", "DataServices", "bin", "DataServices.exe");
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port);
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            _server = Process.Start(start);
+            string line = _server.StandardOutput.ReadLine();
+            if (line == null || !line.Contains("listening"))
+            {
+                throw new InvalidOperationException("The data-service stand-in did not start: " + line);
+            }
+        }
+
+        public int Port { get; private set; }
+
+        /// <summary>
+        /// Points the proxy, whose URL comes from the settings, at the running stand-in.
+        /// </summary>
+        public T PointAt<T>(T proxy) where T : SoapHttpClientProtocol
+        {
+            UriBuilder url = new UriBuilder(proxy.Url);
+            url.Port = Port;
+            proxy.Url = url.Uri.ToString();
+            return proxy;
+        }
+
+        public void Dispose()
+        {
+            _server.Kill();
+            _server.WaitForExit();
+        }
+    }
+
+    [CollectionDefinition("Data services")]
+    public class DataServicesCollection : ICollectionFixture<DataServicesFixture>
+    {
+    }
+}
