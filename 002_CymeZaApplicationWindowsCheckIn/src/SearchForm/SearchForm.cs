@@ -10,7 +10,6 @@ using CymeZa.Application.Windows.CheckIn.Classes;
 using CymeZa.Application.Windows.CheckIn.PeopleData;
 using CymeZa.Application.Windows.CheckIn.ActivityData;
 using ColorController = CymeZa.Application.Windows.CheckIn.CheckinTheme.Theme.ColorController;
-using CymeZa.Client.Windows;
 
 namespace CymeZa.Application.Windows.CheckIn.Forms
 {

@@ -408,7 +408,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			get
 			{
 				object obj = ScanningController.ReadFromRegistry("ExtraNameTags");
-				return obj == null ? NameTagOptions.Never : (NameTagOptions)Enum.Parse(typeof(NameTagOptions), obj.ToString());
+				return obj == null ? NameTagOptions.Never : (NameTagOptions)System.Enum.Parse(typeof(NameTagOptions), obj.ToString());
 			}
 			set 
 			{
