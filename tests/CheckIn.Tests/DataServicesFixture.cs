@@ -2,8 +2,6 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Web.Services.Protocols;
 using Xunit;
@@ -11,7 +9,7 @@ using Xunit;
 namespace CheckIn.Tests
 {
     /// <summary>
-    /// Runs the data-service stand-in (stubs/DataServices) on 127.0.0.1, on a free port, for the tests of the collection.
+    /// Runs the data-service stand-in (stubs/DataServices) on 127.0.0.1, at the port the kiosk's settings name, starting from its seed data.
     /// </summary>
     public class DataServicesFixture : IDisposable
     {
@@ -30,10 +28,7 @@ namespace CheckIn.Tests
                 configSystem.SetValue(null, clientConfiguration);
             }
 
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            Port = new Uri(ConfigurationManager.AppSettings["CymeZa.Application.Windows.CheckIn.ChurchData.ChurchDataService"]).Port;
 
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "CheckIn.sln")))
@@ -65,7 +60,7 @@ namespace CheckIn.Tests
             return proxy;
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             _server.Kill();
             _server.WaitForExit();
