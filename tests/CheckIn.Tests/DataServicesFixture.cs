@@ -35,6 +35,7 @@ namespace CheckIn.Tests
             {
                 dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             }
+            RepositoryFolder = dir;
             string exe = Path.Combine(dir, "stubs", "DataServices", "bin", "DataServices.exe");
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port);
             start.UseShellExecute = false;
@@ -48,6 +49,8 @@ namespace CheckIn.Tests
         }
 
         public int Port { get; private set; }
+
+        public string RepositoryFolder { get; private set; }
 
         /// <summary>
         /// Points the proxy, whose URL comes from the settings, at the running stand-in.
