@@ -42,7 +42,8 @@ namespace com.qas.proweb
             {
                 if (_entries == null)
                 {
-                    _entries = Load(Path.Combine(Path.GetDirectoryName(typeof(AddressData).Assembly.Location), FileName));
+                    // CodeBase: the folder the assembly was loaded from, also when the runner shadow-copies it
+                    _entries = Load(Path.Combine(Path.GetDirectoryName(new Uri(typeof(AddressData).Assembly.CodeBase).LocalPath), FileName));
                 }
                 return _entries;
             }

@@ -9,6 +9,7 @@ using CymeZa.Common.Entity;
 using CymeZa.Common.Enum;
 using CymeZa.Common.People.Entity;
 using CymeZa.Common.People.Entity.MassEmail;
+using CymeZa.Common.People.Entity.Search;
 using CymeZa.Common.Reporting.Entity;
 using CymeZa.Common.Reporting.Entity.LabelsEnvelopes;
 using CymeZa.Common.Reporting.QueryObject;
@@ -240,6 +241,149 @@ namespace CheckIn.Tests
             {
                 Thread.CurrentThread.CurrentCulture = culture;
             }
+        }
+
+        internal static User AddressVerifier()
+        {
+            User user = new User();
+            user.ChurchModuleTypeIDs.Add(25);
+            return user;
+        }
+
+        [Fact]
+        public void AddressesVerifyAgainstQas()
+        {
+            HouseholdAddress verified = new HouseholdAddress { Address1 = "100 Main St.", City = "Springfield", StProvince = "IL", Country = "US" };
+            verified.VerifyAddress(AddressVerifier());
+            Assert.True(verified.QuickAddress.IsVerified);
+            Assert.Equal(new object[] { "100 MAIN ST", "", "SPRINGFIELD", "IL", "62701-1001" }, verified.QuickAddress.FieldAddressLines.GetRange(0, 5).ToArray());
+            Assert.Equal("\nDPV &#8211; Delivery Point Validated", verified.QuickAddress.FieldAddressInfo);
+
+            HouseholdAddress building = new HouseholdAddress { Address1 = "200 Oak Ave", PostalCode = "62702", Country = "US" };
+            building.VerifyAddress(AddressVerifier());
+            Assert.False(building.QuickAddress.IsVerified);
+            Assert.Equal("Enter apartment, flat or unit number", building.QuickAddress.PickListPrompt);
+            Assert.Equal(new object[] { "true" }, building.QuickAddress.PickListExtrasArray.ToArray());
+            building.SelectedMoniker = (string)building.QuickAddress.PickListMonikersArray[0];
+            building.RefineText = "2";
+            building.RefineAddress(AddressVerifier());
+            Assert.True(building.QuickAddress.IsVerified);
+            Assert.Equal("200 OAK AVE APT 2", building.QuickAddress.FieldAddressLines[0]);
+
+            HouseholdAddress unknown = new HouseholdAddress { Address1 = "9 Nowhere Ln", City = "Springfield", Country = "US" };
+            unknown.VerifyAddress(AddressVerifier());
+            Assert.False(unknown.QuickAddress.IsVerified);
+            Assert.StartsWith("A match for the address you entered could not be found", unknown.QuickAddress.PickListMessage);
+        }
+
+        [Fact]
+        public void ReportLabelEnvelopeAndStatementModels()
+        {
+            LabelFormat label = LabelFormat.Create(Parms("FormatName", "Avery 5160", "PageTypeID", "1", "NameFormatID", "2",
+                "TopMargin", "0.5", "SideMargin", "0.19", "Height", "1", "Width", "2.63", "InnerTopMargin", "0", "InnerSideMargin", "0.1",
+                "VerticalPitch", "1", "HorizontalPitch", "2.75", "NumberAcross", "3", "NumberDown", "10", "IsActive", "true", "ShareLabelFormat", "on"));
+            Assert.True(label.IsValid);
+            Assert.True(label.IsShared);
+            Assert.Contains("\"labelWidth\":\"2.63\",", label.GetSettingsFragmentInJSONFormat());
+            Assert.EndsWith("\"numberDown\":\"10\",\"pageType\":\"1\",\"salutation\":\"2\"", label.GetSettingsFragmentInJSONFormat());
+
+            EnvelopeFormat envelope = new EnvelopeFormat { FormatName = "#10", PageTypeID = 4 };
+            Assert.False(envelope.Validate());
+            Assert.Equal("NameFormatID", envelope.ErrorMessages.Keys.Single());
+
+            Assert.Equal(ResponseFormat.PDF, new CymeZa.Common.Queue.Entity.ReportQueueItem { FileMimeType = "application/PDF" }.ViewResponseFormat);
+            Assert.Equal(ResponseFormat.XLS, new CymeZa.Common.Queue.Entity.ReportQueueItem { FileMimeType = "application/vnd.ms-excel" }.ViewResponseFormat);
+
+            CymeZa.Common.Contribution.Entity.Statement.Request request = new CymeZa.Common.Contribution.Entity.Statement.Request();
+            CymeZa.Common.Contribution.Entity.Statement.IStatementParamCollection parameters = request.RequestParams;
+            CymeZa.Common.Contribution.Entity.Statement.IStatementParam year = parameters.NewParam();
+            year.ParamName = "Year";
+            parameters.Add(year);
+            Assert.Same(year, request.RequestParams.FindByParamName("Year"));
+        }
+
+        [Fact]
+        public void CodesEncryptAndDecrypt()
+        {
+            Household household = new Household { HouseholdID = 1234 };
+            Assert.Matches("^[A-Za-z0-9_-]+$", household.HCode);
+            Assert.Equal("1234", EncryptionUtil.DecryptValue(household.HCode, EncryptionValueType.HCode));
+            HouseholdIndividual person = new HouseholdIndividual(77) { HouseholdID = 1234 };
+            Assert.Equal(household.HCode, person.HCode);
+            Assert.Equal("77", EncryptionUtil.DecryptValue(person.ICode, EncryptionValueType.ICode));
+            Assert.Equal("xxx-xx-6789", person.FormatUniqueIDForDisplay(EncryptionUtil.EncryptValue("123-45-6789", EncryptionValueType.UniqueID)));
+        }
+
+        [Fact]
+        public void MassEmailMergesFieldsLinksAndUnsubscribe()
+        {
+            EmailRecipient recipient = new EmailRecipient { ChurchID = 3, IndividualID = 77, EmailRecipientID = 500, Address = "ann@example.org",
+                EmailDistributionTypeID = 1, MergeData = "<fields><field match=\"{FirstName}\">Ann</field></fields>" };
+            string body = Email.Merge(recipient, "Hi {FirstName}, sign up: {FormURL_F12}!", "http://127.0.0.1/unsubscribe");
+
+            Func<string, string> code = value => EncryptionUtil.EncryptValue(value, EncryptionValueType.ICode);
+            string link = "?cCode=" + code("3") + "&fCode=" + code("F12") + "&iCode=" + code("77");
+            Assert.StartsWith("Hi Ann, sign up: <a href=\"", body);
+            Assert.Contains(link + "\">", body);
+            Assert.Contains(link + "</a>!<p>This email was sent to <a href='mailto:ann@example.org'>ann@example.org</a>. ", body);
+            Assert.EndsWith("<a href='http://127.0.0.1/unsubscribe?ccode=" + code("3") + "&erid=" + code("500") + "'>unsubscribe</a></p>", body);
+        }
+
+        [Fact]
+        public void LookupListsGiveTextsAndTags()
+        {
+            Assert.Equal(CymeZa.Common.Contribution.Enum.AccountType.CreditCard, CymeZa.Common.Contribution.Enum.AccountTypeList.GetEnumByID(14));
+            Assert.Equal("Receipt", CymeZa.Common.Contribution.Enum.FundTypeList.GetDataItemText("2"));
+            Assert.Equal("@vtext.com", CymeZa.Common.People.Enum.CarrierTypeList.GetDataItem((int)CymeZa.Common.People.Enum.CarrierType.Verizon).ExtendedValue);
+            Assert.Equal("Telephone", CymeZa.Common.People.Enum.ApiCommunicationTypeList.MobilePhone.ExtendedValue);
+            Assert.Equal("SocialMedia", CymeZa.Common.People.Enum.ApiCommunicationTypeList.GetGeneralType(203));
+            Assert.Equal(new[] { "Facebook", "Linkedin", "Twitter" }, CymeZa.Common.People.Entity.CommunicationType.GetCommunicationTypes("S").Select(t => t.ToString()));
+
+            Assert.Equal("Child/Youth", CymeZa.Common.People.Enum.MaritalStatusList.ChildYouth.Text);
+            Assert.Equal("Married or Single", CymeZa.Common.People.Enum.MaritalStatusNameValueList.GetDataItemText("0"));
+            Assert.Equal("Mobile Phone", CymeZa.Common.People.Enum.CommunicationType.MobilePhone.ToLocalizedString());
+        }
+
+        [Fact]
+        public void AccessRightsAndAuthentication()
+        {
+            User user = new User();
+            AccessRight read = new AccessRight { AccessRightID = 1, DataPrivilegeID = 3 };
+            read.DataRights.Add(new LookupValue { Value = "7", Name = "Parent" });
+            AccessRight write = new AccessRight { AccessRightID = 2, DataPrivilegeID = 3 };
+            write.DataRights.Add(new LookupValue { Value = "8", Name = "Sibling" });
+            write.DataRights.Add(new LookupValue { Value = "7", Name = "Parent" });
+            user.AccessRights.Add(read);
+            user.AccessRights.Add(write);
+
+            Assert.True(user.AccessRights.HasAccessRight(CymeZa.Common.Church.Enum.AccessRight.RelationshipRead));
+            Assert.True(user.AccessRights.HasAccessRight(CymeZa.Common.Church.Enum.AccessRight.RelationshipWrite, 8));
+            Assert.False(user.AccessRights.HasAccessRight(CymeZa.Common.Church.Enum.AccessRight.RelationshipRead, 8));
+            Assert.Equal(new[] { "8", "7" }, user.GetRelationshipTypes().Cast<LookupValue>().Select(v => v.Value));
+
+            string expected = string.Concat(System.Security.Cryptography.SHA1.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("saltsecret")).Select(b => b.ToString("X2")));
+            Assert.Equal(expected, new Authorization().HashPassword("secret", "salt"));
+        }
+
+        [Fact]
+        public void NamesParseAndWebServiceHelpers()
+        {
+            ParsedNameObject name = new AdvancedSearch().ParseNameText("Smith, John Quincy");
+            Assert.Equal(new[] { "Smith", "John", "Quincy" }, new[] { name.LastName, name.FirstName, name.MiddleName });
+
+            CymeZa.Common.WebService.BaseWebService service = new CymeZa.Common.WebService.BaseWebService();
+            DataTable table = new DataTable();
+            table.Columns.Add("ID", typeof(int));
+            foreach (object id in new object[] { 3, 1, 3, DBNull.Value })
+            {
+                table.Rows.Add(id);
+            }
+            Assert.Equal("(1,3)", service.inString(table.Rows, "ID"));
+            Assert.Equal(" a where exists (select 'x' from HOUSEHOLD b WHERE b.CHURCH_ID = 3 and b.HOUSEHOLD_ID = a.HOUSEHOLD_ID)",
+                service.existsString("SELECT * FROM HOUSEHOLD b WHERE b.CHURCH_ID = 3", "HOUSEHOLD", "HOUSEHOLD_ID", "HOUSEHOLD_ID"));
+            Assert.Equal("615-555-1234", service.parsePhoneNumber("(615) 555-1234"));
+            Assert.Equal("O''Neil", service.SqlEncode("O'Neil"));
+            Assert.Equal("hello", service.decodeString(service.encodeString("hello", "0123456789ABCDEF"), "0123456789ABCDEF"));
         }
     }
 }
