@@ -250,6 +250,8 @@ namespace CymeZa.Common.QueryObject {
                     return ComparisonOperator.EndsWith;
                 case "Contains":
                     return ComparisonOperator.Contains;
+                case "DoesNotContain":
+                    return ComparisonOperator.DoesNotContain;
                 case "Custom":
                     return ComparisonOperator.Custom;
                 default:

@@ -31,9 +31,16 @@ namespace System
             var lookupKey =
                 string.Format("{0}.{1}", e.GetType(), e); //be all namespaced like blah.blah.blah.ClassName.EnumName
 
-            if (resourceManager.GetString(lookupKey) != null)
+            try
             {
-                localisedName = resourceManager.GetString(lookupKey);
+                if (resourceManager.GetString(lookupKey) != null)
+                {
+                    localisedName = resourceManager.GetString(lookupKey);
+                }
+            }
+            catch (MissingManifestResourceException)
+            {
+                // no .resx for this enum: its ToString() value stands
             }
 
             return localisedName;

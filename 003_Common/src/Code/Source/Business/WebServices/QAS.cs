@@ -353,6 +353,7 @@ namespace CymeZa.Common.Util.QAS
                     Address.PickListPrompt = m_sPicklistMessage;
                 }
 
+                Address.PickList = m_Picklist;
                 if (m_Picklist.Total == 1)
                 {
                     FormatAddress(m_Picklist.Items[0].Moniker);
@@ -362,8 +363,6 @@ namespace CymeZa.Common.Util.QAS
                 {
                     FormatAddress(m_Picklist.Moniker);
                 }
-
-                Address.PickList = m_Picklist;
             }
             catch (System.Exception)
             {
