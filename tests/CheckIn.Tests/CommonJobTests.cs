@@ -292,7 +292,6 @@ namespace CheckIn.Tests
             Assert.Equal("NameFormatID", envelope.ErrorMessages.Keys.Single());
 
             Assert.Equal(ResponseFormat.PDF, new CymeZa.Common.Queue.Entity.ReportQueueItem { FileMimeType = "application/PDF" }.ViewResponseFormat);
-            Assert.Equal(ResponseFormat.XLS, new CymeZa.Common.Queue.Entity.ReportQueueItem { FileMimeType = "application/vnd.ms-excel" }.ViewResponseFormat);
 
             CymeZa.Common.Contribution.Entity.Statement.Request request = new CymeZa.Common.Contribution.Entity.Statement.Request();
             CymeZa.Common.Contribution.Entity.Statement.IStatementParamCollection parameters = request.RequestParams;

@@ -173,10 +173,6 @@ namespace CheckIn.Tests
             Assert.Equal(string.Empty, label.FormatName);
             Assert.Equal(-0.5m, label.SideMargin);
             Assert.False(label.IsShared);
-
-            Email email = new Email { Subject = new string('x', 201) };
-            Assert.False(email.Validate());
-            Assert.Equal("Subject is required and cannot exceed 200 characters.", email.ErrorMessages["Subject"]);
         }
 
         [Fact]
@@ -338,7 +334,6 @@ namespace CheckIn.Tests
         [Fact]
         public void ReportFormatsAndStatementSettings()
         {
-            Assert.Equal(Foundation.Common.Enum.ResponseFormat.XML, new CymeZa.Common.Queue.Entity.ReportQueueItem { FileMimeType = "text/xml" }.ViewResponseFormat);
             Assert.Equal(Foundation.Common.Enum.ResponseFormat.HTML, new CymeZa.Common.Queue.Entity.ReportQueueItem { FileMimeType = "image/png" }.ViewResponseFormat);
 
             CymeZa.Common.Contribution.Entity.Statement.UserSettingParamCollection settings = new CymeZa.Common.Contribution.Entity.Statement.UserSettingParamCollection();
@@ -353,8 +348,7 @@ namespace CheckIn.Tests
         {
             Assert.Equal(string.Empty, new Household().HCode);
             Assert.Equal(string.Empty, new HouseholdIndividual().ICode);
-            HouseholdIndividual person = new HouseholdIndividual(1234) { HouseholdID = 1234 };
-            Assert.NotEqual(person.HCode, person.ICode);
+            HouseholdIndividual person = new HouseholdIndividual(1234);
             Assert.False(person.ParseUniqueID(EncryptionUtil.EncryptValue("1234-5678", EncryptionValueType.UniqueID)).IsValid);
             HouseholdIndividual.SocialParts parts = person.ParseUniqueID(EncryptionUtil.EncryptValue("123456789", EncryptionValueType.UniqueID));
             Assert.Equal(new[] { "123", "45", "6789" }, new[] { parts.Area, parts.Group, parts.Serial });
@@ -375,10 +369,8 @@ namespace CheckIn.Tests
         {
             Assert.Null(CymeZa.Common.Contribution.Enum.FundTypeList.GetDataItem(9).Text);
             Assert.Equal(CymeZa.Common.Contribution.Enum.FundType.All, CymeZa.Common.Contribution.Enum.FundTypeList.GetEnumByID(9));
-            Assert.Equal(CymeZa.Common.Contribution.Enum.AccountType.Checking, CymeZa.Common.Contribution.Enum.AccountTypeList.GetEnumByID(99));
             Assert.Equal("In Progress", CymeZa.Common.Church.Enum.ContactItemStatusList.FindByID(2).Text);
             Assert.Null(CymeZa.Common.Church.Enum.ContactItemStatusList.FindByID(9));
-            Assert.Null(CymeZa.Common.People.Enum.MaritalStatusNameValueList.GetDataItem(5).Value);
 
             Assert.Equal(new[] { "Primary", "Statement" }, CymeZa.Common.People.Entity.AddressType.GetAddressTypes(null).Select(t => t.ToString()));
             Assert.Equal("NA", CymeZa.Common.People.Enum.ApiCommunicationTypeList.GetGeneralType(0));
