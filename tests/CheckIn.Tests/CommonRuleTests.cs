@@ -344,7 +344,7 @@ namespace CheckIn.Tests
         }
 
         [Fact]
-        public void CodesPerValueTypeAndUniqueIds()
+        public void CodesOfUnsavedPeopleAndUniqueIds()
         {
             Assert.Equal(string.Empty, new Household().HCode);
             Assert.Equal(string.Empty, new HouseholdIndividual().ICode);
