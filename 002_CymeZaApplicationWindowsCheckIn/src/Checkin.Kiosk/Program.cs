@@ -17,7 +17,7 @@ namespace CymeZa.Application.Windows.CheckIn
 			AppController appController = new AppController();
 			SplashScreen splash = new SplashScreen(appController);
 			splash.Show();
-			splash.Refresh();
+			System.Windows.Forms.Application.DoEvents();
 			appController.init(splash);
 			if (!splash.IsDisposed)
 			{
