@@ -414,11 +414,11 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
         /// <returns>A directory string.</returns>
         private static string GetLocalDir(int themeId)
         {
-            string localDir = "CheckInImages\\{0}";
-            string commonAppData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+            string localDir = Path.Combine("CheckInImages", "{0}");
+            string commonAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             if (commonAppData != null && commonAppData != String.Empty)
             {
-                localDir = commonAppData + "\\" + localDir;
+                localDir = Path.Combine(commonAppData, localDir);
             }
 
             return string.Format(localDir, themeId);
@@ -444,7 +444,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
             string localPath = null;
             if (serverPath != null && serverPath != string.Empty)
             {
-                localPath = localDir + "\\" + serverPath.Substring(serverPath.LastIndexOf('\\') + 1);
+                localPath = Path.Combine(localDir, serverPath.Substring(serverPath.LastIndexOf('\\') + 1));
             }
 
             return localPath;
