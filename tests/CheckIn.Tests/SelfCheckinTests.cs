@@ -65,13 +65,14 @@ namespace CheckIn.Tests
         public void OneChoiceWithoutExtraTagsChecksInAndPrintsAtOnceThenTheFinishScreenTimesOutAndASecondScanIsAlreadyCheckedIn()
         {
             AppController app = SelfMode(3456, "btnIndividual");
+            int printed = _kiosk.Labels().Count;
 
             Scan(app, "10001");
 
             Assert.IsType<SelfCheckinFinishForm>(app.CurrentForm);
             Assert.Equal("John has been checked in", app.SelfCheckinFinishForm.Checkins);
             Assert.Equal(new[] { "1:104:31" }, Saved(app, "1", 104));
-            string tag = _kiosk.Labels().Last();
+            string tag = Assert.Single(_kiosk.Labels().Skip(printed));
             Assert.Equal(1, Count(tag, "^A0,90,90^FDJohn^FS"));
             Assert.Contains("^FDFellowship Hall^FS", tag);
 
@@ -79,7 +80,7 @@ namespace CheckIn.Tests
             Pump(() => app.CurrentForm is ScanningForm, 8);
             Assert.IsType<ScanningForm>(app.CurrentForm);
 
-            int printed = _kiosk.Labels().Count;
+            printed = _kiosk.Labels().Count;
             Scan(app, "10001");
 
             Assert.IsType<ScanningForm>(app.CurrentForm);
