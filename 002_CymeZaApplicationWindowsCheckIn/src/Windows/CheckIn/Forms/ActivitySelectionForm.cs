@@ -1474,7 +1474,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                 if (bitmap != null)
                     activeCheckinButton.Image = bitmap;
                 
-                _checkinHash.Remove((int)this._currentCheckInForEdit.ActiveCheckinRow["active_checkin_id"]);
+                _checkinHash.Remove((int)this._currentCheckInForEdit.ActiveCheckinRow["activity_instance_id"]);
 
                 int groupNumber = 0;
                 IEnumerator groupEnum;
