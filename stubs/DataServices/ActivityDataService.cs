@@ -257,6 +257,23 @@ namespace DataServices
             }
         }
 
+        /// <summary>
+        /// Not a call of the kiosk: closes a room of an active check-in, as the church's "Reset Room Counts" does while kiosks
+        /// have their data loaded, so tests can close one (HTTP GET ActivityDataService.asmx/CloseRoom?activeCheckinId=..&amp;activityDetailId=..).
+        /// </summary>
+        [WebMethod]
+        public void CloseRoom(int activeCheckinId, int activityDetailId)
+        {
+            lock (Store.Lock)
+            {
+                foreach (DataRow room in Store.Rows("ACTIVE_DETAIL_CHECKIN", "ACTIVE_CHECKIN_ID", activeCheckinId).Where(row => activityDetailId.Equals(row["ACTIVITY_DETAIL_ID"])))
+                {
+                    room["IS_OPEN"] = false;
+                }
+                Store.Save();
+            }
+        }
+
         private const int ParticipantType = 1;
         private const int CodesPerCall = 10;
 
