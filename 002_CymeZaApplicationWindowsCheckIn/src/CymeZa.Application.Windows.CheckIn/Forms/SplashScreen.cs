@@ -12,12 +12,10 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 	{
 		private System.Windows.Forms.Label startupMessageLabel;
 		private System.Windows.Forms.Label titleLabel;
-		private AppController _appController;
 
 		public SplashScreen(AppController controller)
 		{
 			InitializeComponent();
-			_appController = controller;
 		}
 
 		public string StartupMessageLabelText
