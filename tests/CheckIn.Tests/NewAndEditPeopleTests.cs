@@ -38,14 +38,17 @@ namespace CheckIn.Tests
             Assert.Equal("", Kiosk.Control<Control>(form, "firstNameTextBox").Text);
             Type(form, "firstNameTextBox", "Amy");
             Type(form, "dateOfBirthTextBox", "03/15/2019");
+            Kiosk.Click(form, "blueButton");
+            Type(form, "firstNameTextBox", "Kate");
             Kiosk.Click(form, "yellowButton");
 
             IndividualSelectionForm households = Assert.IsType<IndividualSelectionForm>(app.CurrentForm);
             Assert.Same(app.IndividualSelectionForm, households);
             Assert.Equal(new[] { "Brown, Tom" }, Households(households));
-            Assert.Equal(new[] { "Tom", "Amy" }, People(households));
+            Assert.Equal(new[] { "Tom", "Amy", "Kate" }, People(households));
             Assert.True(app.IsNewHouseholdCheckin);
-            Assert.Equal(new[] { "Tom 1", "Amy 3" }, Saved(app, "Brown"));
+            // Kate has no date of birth: her type comes from the household (a secondary), not from Amy's date.
+            Assert.Equal(new[] { "Tom 1", "Amy 3", "Kate 2" }, Saved(app, "Brown"));
         }
 
         [Fact]

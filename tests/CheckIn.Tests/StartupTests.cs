@@ -25,7 +25,7 @@ namespace CheckIn.Tests
             Assert.True(app.CurrentForm.Visible);
             Assert.Equal("Lumencore Community Church", app.Church.CHURCH_NAME);
             Assert.True(app.CheckInMachineId > 0);
-            Assert.Contains("~DGR:LOGO.GRF", _kiosk.Labels().Last());
+            Assert.Contains("~DGR:CHURCH.GRF", _kiosk.Labels().Last());
             Assert.Empty(_kiosk.MessageBoxes);
         }
 

@@ -77,6 +77,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
         protected void clearForm() {
             try {
                 _isVisitor = false;
+                _parsedDOB = DateTime.MinValue;
                 this.firstNameTextBox.Text = null;
                 this.goesByTextBox.Text = null;
                 this.dateOfBirthTextBox.Text = null;
