@@ -74,6 +74,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 					_householdDataSet.HOUSEHOLD.Rows.CopyTo(_householdRows, 0);
 					_currentHouseholdRow = _householdRows[0];
 					_currentHouseholdRange = 0;
+					_extendScroll = false;
 					if (_householdDataSet.HOUSEHOLD.Rows.Count % 6 == 0)
 					{
 						// Need to extend scroll:
@@ -315,6 +316,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 			{
 				householdPanel.Visible = false;
 				householdPanel.Controls.Clear();
+				disposeButtons(_householdControls);
 				_householdControls.Clear();
 				setHouseholdButtons();
 				resetIndividualButtons();
@@ -562,6 +564,18 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 			if (scaleCheck == null) return;
 			if (scaleCheck.IsScaled) ScalingUtility.ScaleControl(control);
 		}
+
+		private void disposeButtons(SortedList buttons)
+		{
+			foreach (TwoLineCheckBox button in buttons.Values)
+			{
+				Font topFont = button.TopLabelFont;
+				Font bottomFont = button.BottomLabelFont;
+				button.Dispose();
+				if (topFont != null) topFont.Dispose();
+				if (bottomFont != null) bottomFont.Dispose();
+			}
+		}
 		
 		private void resetIndividualButtons()
 		{
@@ -569,6 +583,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
             {
 				individualPanel.Visible = false;
 				individualScrollPanel.Controls.Clear();
+				disposeButtons(_individualControls);
 				_individualControls.Clear();
 				setIndividualButtons();
 				individualPanel.Visible = true;
