@@ -997,7 +997,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
                 }
 
 
-                bool isOverridden = (bool)checkInForEdit.ActiveCheckinRow["INDIVIDUAL_PREFS_OVERRIDE_CLOSED_ROOM"];
+                bool isOverridden = this.IsAssignmentOverridden(checkInForEdit);
                 if (sameActivityDetail & isOverridden)
                 {
                     isOpen = true;
@@ -1265,7 +1265,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
                 this.ErrorTrackSoap.HandleException(error, this.ChurchId);
 
-                if (!currentForm.Equals(this._loginCodeForm))
+                if (this._currentForm != null && !(currentForm ?? this._currentForm).Equals(this._loginCodeForm))
                 {
                     if (this._searchForm != null)
                     {
