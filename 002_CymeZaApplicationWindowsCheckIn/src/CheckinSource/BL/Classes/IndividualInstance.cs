@@ -229,6 +229,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			}
 			catch(Exception e)
 			{
+                retVal = false;
                 appController.handleException(e, (BaseForm)null);
 			}
             finally
