@@ -928,7 +928,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
 					if (ageInYear >= startAge && ageInYear <= endAge)
 					{
-						expression = BuildFilter(activeCheckInId, dob.ToShortDateString(), ageInMonth, ageInYear2);
+						expression = BuildFilter(activeCheckInId, dob.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture), ageInMonth, ageInYear2);
 						DataView dv = new DataView(this.CheckinsForIndividualDS.Tables["Active_Detail_Checkin"], expression, "PARTICIPANTS",
 							DataViewRowState.CurrentRows);
 						if (dv.Count > 0)
