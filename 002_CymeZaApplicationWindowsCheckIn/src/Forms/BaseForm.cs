@@ -194,7 +194,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 		{
 			get
 			{
-				return activityNameLabel;
+				return activityTimeLabel;
 			}
 		}
 		public Label ActivityTimeLable
