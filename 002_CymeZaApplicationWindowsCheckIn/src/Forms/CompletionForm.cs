@@ -154,6 +154,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
       try
       {
         _editButtonControls.Clear();
+        _pagerButtonControls.Clear();
         NextCheckinsButton.Enabled = false;
         PrevCheckinsButton.Enabled = false;
 
