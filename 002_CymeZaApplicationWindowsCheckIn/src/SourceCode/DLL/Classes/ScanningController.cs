@@ -62,7 +62,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			Hashtable checkedInInstances = GetCheckedInInstances(checkins);
 			if (checkedInInstances.Count > 0)
 			{
-			IndividualInstance.UpdateIndividualInstancesDB(checkedInInstances, controller);
+			if (!IndividualInstance.UpdateIndividualInstancesDB(checkedInInstances, controller)) return false;
 			UpdateSubmittedDateSet(checkedInInstances);
 				return true;
 			}

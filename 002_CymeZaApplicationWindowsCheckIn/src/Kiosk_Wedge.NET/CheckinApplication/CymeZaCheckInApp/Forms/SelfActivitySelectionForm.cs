@@ -252,6 +252,11 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                             }
                         }                       
                     }
+                    else
+                    {
+                        OnAssignmentClick(true);
+                        return;
+                    }
                 }
 
                 if (ScanningController.IsAssetOn)
