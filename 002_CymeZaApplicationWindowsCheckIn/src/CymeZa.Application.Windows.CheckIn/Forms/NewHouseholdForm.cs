@@ -63,7 +63,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 						}
                         
                    
-						clearForm();
+						if (!_saveFailed) clearForm();
 					}
 					catch (FormatException)
 					{

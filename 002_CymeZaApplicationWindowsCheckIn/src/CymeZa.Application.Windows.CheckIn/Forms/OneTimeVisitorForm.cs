@@ -64,6 +64,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                 if (validateFields())
                 {
                     updateIndividual();
+                    if (_saveFailed) return;
                     ActivitySelectionForm assignmentForm = AppController.ActivitySelectionForm;
                     AppController.changeToForm(assignmentForm);
                 }

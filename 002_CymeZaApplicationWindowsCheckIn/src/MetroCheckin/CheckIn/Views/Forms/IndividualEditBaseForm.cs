@@ -55,6 +55,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
         private bool _dobIsDirty        = false;
         private bool _isInsert          = false;
         private bool _isVisitor         = false;
+        protected bool _saveFailed      = false;
 
         public IndividualEditBaseForm() {
             this.InitializeComponent();
@@ -354,6 +355,10 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
                         } else {
                             updateIndividual();
                         }
+                        if (_saveFailed) {
+                            this.Cursor = Cursors.Default;
+                            return;
+                        }
 
                         if (this.PreviousForm.Equals(AppController.ActivitySelectionForm)) {
                             if (_dobIsDirty) {
@@ -500,6 +505,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
         }
 
         protected void updateIndividual() {
+            _saveFailed = false;
             try {
                 try {
                     string lastName = this.lastNameTextBox.Text.Trim();
@@ -553,6 +559,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
                                                               tagComment,
                                                               AppController.CheckInMachineId);
                     if (!result) {
+                        _saveFailed = true;
                         System.Windows.Forms.MessageBox.Show("Unable to save new individual.  Please try again.", "Saving Error", System.Windows.Forms.MessageBoxButtons.OK);
                         this.HouseholdDS.RejectChanges();
                     } else {
@@ -586,15 +593,18 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
                         }
                     }
                 } catch (SoapException soapEx) {
+                    _saveFailed = true;
                     System.Windows.Forms.MessageBox.Show("Unable to save new household.", "Saving Error", System.Windows.Forms.MessageBoxButtons.OK);
                     AppController.handleSoapException(soapEx, this);
                 }
             } catch (Exception ex) {
+                _saveFailed = true;
                 AppController.handleException(ex, this, "Individual: " + _individualDataRow["individual_id"]);
             }
         }
 
         protected void createNewHousehold() {
+            _saveFailed = false;
             try {
                 try {
                     CymeZa.Application.Windows.CheckIn.PeopleData.PeopleDataService peopleSoap = AppController.PeopleSoap;
@@ -620,23 +630,27 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
                                                                                                          AppController.CheckInMachineId,
                                                                                                          AppController.GetCurrentLocalTime().ToString());
                     if (newDS == null) {
+                        _saveFailed = true;
                         System.Windows.Forms.MessageBox.Show("Unable to save new household.  Please try again.", "Saving Error", System.Windows.Forms.MessageBoxButtons.OK);
                     }
                     else {
                         _householdDS = newDS;
                     }
                 } catch (SoapException soapEx) {
+                    _saveFailed = true;
                     System.Windows.Forms.MessageBox.Show("Unable to save new household.", "Saving Error", System.Windows.Forms.MessageBoxButtons.OK);
                     AppController.handleSoapException(soapEx, this);
                 }
                 AppController.IsNewHouseholdCheckin = true;
 
             } catch (Exception ex) {
+                _saveFailed = true;
                 AppController.handleException(ex, this);
             }
         }
 
         protected void createNewIndividual() {
+            _saveFailed = false;
             try {
                 try {
                     CymeZa.Application.Windows.CheckIn.PeopleData.PeopleDataService peopleSoap = AppController.PeopleSoap;
@@ -665,16 +679,19 @@ namespace CymeZa.Application.Windows.CheckIn.Forms {
                                                                                        AppController.GetCurrentLocalTime().ToString());
 
                     if (newDS == null) {
+                        _saveFailed = true;
                         System.Windows.Forms.MessageBox.Show("Unable to save new individual.  Please try again.", "Saving Error", System.Windows.Forms.MessageBoxButtons.OK);
                     }
                     else {
                         this.HouseholdDS.Merge(newDS);
                     }
                 } catch (SoapException soapEx) {
+                    _saveFailed = true;
                     AppController.handleSoapException(soapEx, this);
                 }
 
             } catch (Exception ex) {
+                _saveFailed = true;
                 AppController.handleException(ex, this);
             }
         }
