@@ -99,9 +99,9 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 					// grab our value
 					object control = field.GetValue( obj );
 
-					// break out of null controls (sometimes the fields are null - usually 
+					// skip null controls (sometimes the fields are null - usually 
 					// after deep cleaning a project)
-					if( control == null ) break;
+					if( control == null ) continue;
 					
 					if( field.FieldType.Name.EndsWith("TwoLineCheckBox") )
 					{
