@@ -115,7 +115,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
           try
           {
             RegistryKey rk = Registry.CurrentUser;
-            RegistryKey sk = rk.OpenSubKey("Software\\TorsaFen\\Checkin", true);
+            RegistryKey sk = rk.CreateSubKey("Software\\TorsaFen\\Checkin");
             sk.SetValue("CC", churchCodeKey);
           }
           catch (Exception ex)

@@ -202,7 +202,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 			PrinterController.IsCutterOn = !PrinterController.IsCutterOn;
 			SetCutter();
 			RegistryKey currentUser = Registry.CurrentUser;
-			RegistryKey checkinFolder = currentUser.OpenSubKey(@"Software\TorsaFen\Checkin", true);
+			RegistryKey checkinFolder = currentUser.CreateSubKey(@"Software\TorsaFen\Checkin");
 			checkinFolder.SetValue("Cutter On", PrinterController.IsCutterOn);
 		}
 

@@ -166,7 +166,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
 		public void SetDefaultPrinter()
 		{
 			RegistryKey rk1 = Registry.CurrentUser;
-			RegistryKey rk2 = rk1.OpenSubKey("Software\\TorsaFen\\Checkin", true);
+			RegistryKey rk2 = rk1.CreateSubKey("Software\\TorsaFen\\Checkin");
 			if (SelectedPrinter != null && SelectedPrinter != string.Empty)
 			{
 				rk2.SetValue("Checkin Default Printer", this.SelectedPrinter);

@@ -418,7 +418,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 		public static void WriteToRegistry(string key, object value)
 		{
 			RegistryKey root = Registry.CurrentUser; 
-			RegistryKey local = root.OpenSubKey(@"Software\TorsaFen\Checkin", true);
+			RegistryKey local = root.CreateSubKey(@"Software\TorsaFen\Checkin");
 			local.SetValue(key, value);
 		}
 		public static object ReadFromRegistry(string key)
