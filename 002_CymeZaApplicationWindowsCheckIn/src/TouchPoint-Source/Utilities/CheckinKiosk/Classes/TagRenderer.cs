@@ -375,6 +375,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes {
 			catch (System.Exception exception)
 			{
                 System.Diagnostics.Debug.WriteLine(exception.ToString());
+				System.Windows.Forms.MessageBox.Show("Check-in could not be completed and tags were not printed.  Please verify the check-in.\n\n" + exception.Message, "Check-in Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
