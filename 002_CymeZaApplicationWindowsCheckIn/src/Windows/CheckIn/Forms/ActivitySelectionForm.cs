@@ -436,7 +436,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
                     }
                 }
             }
-            catch (Exception ex) { handleDefaultException(ex); }
+            catch (Exception ex) { success = false; handleDefaultException(ex); }
             finally
             {
                 AppController.ActivitySoap.IgnoreCompression = false;
