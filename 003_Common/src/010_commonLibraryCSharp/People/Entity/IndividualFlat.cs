@@ -617,10 +617,12 @@ namespace CymeZa.Common.People.Entity
                 if (NullUtil.IsNull(this.DateOfBirth)) return string.Empty;
 
                 int years = DateTime.Now.Year - this.DateOfBirth.Year;
+                if (DateTime.Now < this.DateOfBirth.AddYears(years)) { years--; }
 
                 if (years >= 1) { return this.ToAgeString(years, "yr"); }
 
-                var months = DateTime.Now.Month - this.DateOfBirth.Month;
+                var months = (DateTime.Now.Year - this.DateOfBirth.Year) * 12 + DateTime.Now.Month - this.DateOfBirth.Month;
+                if (DateTime.Now.Day < this.DateOfBirth.Day) { months--; }
                 return this.ToAgeString(months == 0 ? 1 : months, "mo");
             }
         }
