@@ -130,13 +130,13 @@ namespace Foundation.Common.Attribute.Validation
         {
             //determine of the value is valid via regEx...
             object property_value = property.GetValue(entity, null);
-            return _regex.IsMatch(property_value.ToString());
+            return property_value != null && _regex.IsMatch(property_value.ToString());
         }
 
         public override bool IsValid(PropertyInfo property, EntityFoundation entity, ParameterCollection parms)
         {
             string propertyValue = parms.GetValueFor(entity, property.Name);
-            return _regex.IsMatch(propertyValue);
+            return propertyValue != null && _regex.IsMatch(propertyValue);
         }
     }
     
@@ -250,8 +250,9 @@ namespace Foundation.Common.Attribute.Validation
 
             if (property.PropertyType.Equals(typeof(int)))
             {
-                int propertyValue = int.Parse(parms.GetValueFor(entity, property.Name));
-                isValid = (propertyValue >= minValue && propertyValue <= maxValue);
+                int propertyValue;
+                isValid = int.TryParse(parms.GetValueFor(entity, property.Name), out propertyValue) &&
+                          (propertyValue >= minValue && propertyValue <= maxValue);
             }
             return isValid;
         }
