@@ -214,7 +214,7 @@ namespace CymeZa.Common.Church.Entity
             else
             {
                 //this is more difficult: what's the last one in the month?
-                changeDate = new DateTime(year, changeTime.Month + 1, 1, changeTime.Hour, 0, 0);
+                changeDate = new DateTime(year, changeTime.Month, 1, changeTime.Hour, 0, 0).AddMonths(1);
 
                 if (changeDate.DayOfWeek > (DayOfWeek)changeTime.DayOfWeek)
                 {
