@@ -119,7 +119,7 @@ namespace CymeZa.Common.Util.QAS
                 }
 
                 return
-                 Address.SearchResult.Picklist.Prompt;
+                 (Address.SearchResult != null && Address.SearchResult.Picklist != null) ? Address.SearchResult.Picklist.Prompt : string.Empty;
             }
         }
 
