@@ -199,21 +199,21 @@ namespace CymeZa.Common.Church.Entity.Contacts
 				string assignedHtml = string.Empty;
 				if(!string.IsNullOrEmpty(this.AssignedToUserName))
 				{
-					assignedHtml = string.Format("Assigned to <strong>{0}</strong>",this.AssignedToUserName);
+					assignedHtml = string.Format("Assigned to <strong>{0}</strong>",System.Net.WebUtility.HtmlEncode(this.AssignedToUserName));
 					if(!string.IsNullOrEmpty(this.ActivityDetailName))
 					{
-						assignedHtml += string.Format(" and <strong>{0}</strong>",this.ActivityDetailName);
+						assignedHtml += string.Format(" and <strong>{0}</strong>",System.Net.WebUtility.HtmlEncode(this.ActivityDetailName));
 					}
 				}
 				else
 				{
 					if(!string.IsNullOrEmpty(this.MinistryName))
 					{
-						assignedHtml = string.Format("Assigned to <strong>{0}</strong>",this.MinistryName);
+						assignedHtml = string.Format("Assigned to <strong>{0}</strong>",System.Net.WebUtility.HtmlEncode(this.MinistryName));
 					}
 					else if(!string.IsNullOrEmpty(this.ActivityDetailName))
 					{
-						assignedHtml = string.Format("Assigned to <strong>{0}</strong>",this.ActivityDetailName);
+						assignedHtml = string.Format("Assigned to <strong>{0}</strong>",System.Net.WebUtility.HtmlEncode(this.ActivityDetailName));
 					}
 				}
 				return assignedHtml; 
