@@ -12,12 +12,13 @@ namespace CymeZa.Common.Util
         }
         public static bool IsOriginalSet(string value)
         {
-            return bool.Parse(value.Split(',')[1]);
+            return bool.Parse(value.Substring(value.LastIndexOf(',') + 1));
         }
 
         public static string GetValue(string value)
         {
-            return value.Split(',')[0];
+            int separatorIndex = value.LastIndexOf(',');
+            return separatorIndex < 0 ? value : value.Substring(0, separatorIndex);
         }
     }
 }
