@@ -399,7 +399,7 @@ namespace CymeZa.Common
         /// <returns>Returns this FTCollection after the merge</returns>
         public virtual FTCollection FullOuterJoin(FTCollection collection)
         {
-            foreach (object primary in collection)
+            foreach (object primary in new ArrayList(collection))
             {
                 try
                 {

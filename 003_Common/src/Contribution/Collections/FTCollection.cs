@@ -277,7 +277,7 @@ namespace CymeZa.Common.Collections
 
 		public virtual FTCollection FullOuterJoin(FTCollection collection) 
 		{
-			foreach (Object b in collection) 
+			foreach (Object b in new ArrayList(collection)) 
 			{
 				try
 				{
