@@ -87,7 +87,7 @@ namespace CymeZa.Common.Contribution.Entity
 
             foreach (Fund fund in Items)
             {
-                if ((int)fundType == 0 || (int)fundType == fund.FundTypeID.Value)
+                if ((int)fundType == 0 || (fund.FundTypeID.HasValue && (int)fundType == fund.FundTypeID.Value))
                 {
                     funds.Add(fund);
                 }
