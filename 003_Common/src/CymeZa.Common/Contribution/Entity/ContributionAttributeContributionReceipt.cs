@@ -76,8 +76,11 @@ namespace CymeZa.Common.Contribution.Entity
 
             foreach (ContributionAttributeContributionReceipt contributionattributecontributionreceipt in Items)
             {
-                item = contributionattributecontributionreceipt;
-                break;
+                if (contributionattributecontributionreceipt.ContributionAttributeID == ID)
+                {
+                    item = contributionattributecontributionreceipt;
+                    break;
+                }
 
             }
 
