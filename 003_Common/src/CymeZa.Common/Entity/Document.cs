@@ -70,9 +70,12 @@ namespace CymeZa.Common.Entity
 			set { _size = value; }
 			get
 			{
-				if (_document == null)
+				if (_document == null || _document.Length == 0)
 				{
-					_size = 0;
+					if (_size == int.MinValue)
+					{
+						_size = 0;
+					}
 				}
 				else
 				{
