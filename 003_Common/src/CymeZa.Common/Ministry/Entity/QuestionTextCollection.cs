@@ -78,7 +78,11 @@ namespace CymeZa.Common.Ministry.Entity
 		/// <returns>QuestionTextCollection</returns>
 		public QuestionTextCollection FindByExlcudingIDs(ArrayList questionIds)
 		{
-			QuestionTextCollection foundItems = this;
+			QuestionTextCollection foundItems = new QuestionTextCollection();
+			foreach (QuestionText questionTextTemp in Items)
+			{
+				foundItems.Add(questionTextTemp);
+			}
 			for (int i = 0; i < questionIds.Count; i++)
 			{
 				foundItems.Remove(foundItems.FindByQuestionTextID(int.Parse(questionIds[i].ToString())));
