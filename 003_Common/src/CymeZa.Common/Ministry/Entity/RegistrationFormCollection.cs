@@ -34,7 +34,7 @@ namespace CymeZa.Common.Ministry.Entity
 		{
 			if (obj is RegistrationForm)
 			{
-				return Add((Form)obj);
+				return Add((RegistrationForm)obj);
 			}
 			return int.MinValue;
 		}
