@@ -12,7 +12,7 @@ namespace CymeZa.Common.People.Entity
 [Serializable]
 public class ContactNoteFlat : FTEntity
 {
-    private int _noteInstanceID;
+    private int _noteInstanceID = NullUtil.NullI;
     public string NoteTypeName;
 
     private int _householdID = NullUtil.NullI;
