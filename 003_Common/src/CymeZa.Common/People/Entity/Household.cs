@@ -286,7 +286,7 @@ public class Household : FTEntity
                     return phone;
             }
         }
-        else if (PartyType == PartyType.Company)
+        if (phone == null && PartyType == PartyType.Company)
         {
             phone = GetHouseholdCommunication(CymeZa.Common.People.Enum.CommunicationType.HomePhone);
             if (phone != null)
@@ -334,7 +334,7 @@ public class Household : FTEntity
                     return email;
             }
         }
-        else if (PartyType == PartyType.Company)
+        if (email == null && PartyType == PartyType.Company)
         {
             email = GetHouseholdCommunication(CymeZa.Common.People.Enum.CommunicationType.Email);
             if (email != null)
@@ -359,7 +359,7 @@ public class Household : FTEntity
                     return email;
             }
         }
-        else if (PartyType == PartyType.Company)
+        if (email == null && PartyType == PartyType.Company)
         {
             email = GetHouseholdCommunication(CymeZa.Common.People.Enum.CommunicationType.AlternateEmail);
             if (email != null)
