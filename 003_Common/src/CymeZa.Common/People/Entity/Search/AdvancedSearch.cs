@@ -727,7 +727,7 @@ namespace CymeZa.Common.People.Entity.Search
 
                 if(lastNameEnd > lastNameStart) //ensure positive
                 {
-                    HoldFullLastName = text.Substring(lastNameStart, lastNameEnd+1);
+                    HoldFullLastName = text.Substring(lastNameStart, lastNameEnd - lastNameStart + 1);
                     HoldFullMiddleName = text.Substring(lastNameEnd+1);
                 }
             }
@@ -776,7 +776,7 @@ namespace CymeZa.Common.People.Entity.Search
 
                     if(lastNameEnd > lastNameStart)
                     {
-                        HoldFullLastName = text.Substring(lastNameStart, lastNameEnd+1);
+                        HoldFullLastName = text.Substring(lastNameStart, lastNameEnd - lastNameStart + 1);
                         HoldFullMiddleName = text.Substring(lastNameEnd+1);
                     }
                 }	
@@ -873,7 +873,7 @@ namespace CymeZa.Common.People.Entity.Search
                 case 2: //does not contain, -{Last Name}
                     beginning = text.IndexOf("-{");
                     end = text.IndexOf("}");
-                    cleansedText = text.Substring(beginning+2, end-2);
+                    cleansedText = text.Substring(beginning+2, end - beginning - 2);
                     break;
                 case STARTS_WITH_COMPARISON_ID: //{Last Name}?
                     beginning = text.IndexOf("{");
