@@ -35,6 +35,13 @@ namespace CymeZa.Common.Reporting.Exception
 		
 		protected ReportSearchException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) 
 		{
+			_errorNumber = info.GetInt32("ErrorNumber");
+		}
+
+		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("ErrorNumber", _errorNumber);
 		}
         #endregion
     }

@@ -29,6 +29,13 @@ namespace CymeZa.Common.Reporting.Exception
 		
 		protected UnknownReportParameterException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) 
 		{
+			m_ErrorCode = info.GetString("ErrorCode");
+		}
+
+		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("ErrorCode", m_ErrorCode);
 		}
         #endregion
     }
