@@ -451,9 +451,9 @@ namespace CymeZa.Common.People.Entity
 
         public HouseholdAddress Populate(ParameterCollection parms)
         {
-            Address1 = Address1 == "Street 1" ? "" : parms.GetValueByKey("street_1");
-            Address2 = Address2 == "Street 2" ? "" : parms.GetValueByKey("street_2");
-            Address3 = Address3 == "Street 3" ? "" : parms.GetValueByKey("street_3");
+            Address1 = parms.GetValueByKey("street_1") == "Street 1" ? "" : parms.GetValueByKey("street_1");
+            Address2 = parms.GetValueByKey("street_2") == "Street 2" ? "" : parms.GetValueByKey("street_2");
+            Address3 = parms.GetValueByKey("street_3") == "Street 3" ? "" : parms.GetValueByKey("street_3");
             City = parms.GetValueByKey("city");
             PostalCode = parms.GetValueByKey("postal_code");
             Country = parms.GetValueByKey("country");
