@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 
 using CymeZa.Common.Enum;
 using CymeZa.Common.Util;
@@ -109,7 +110,7 @@ namespace CymeZa.Common.Entity
                     fileName = fullFileName.Substring(lastSlash + 1, lastPeriod - lastSlash - 1);
 
                     // attempt to convert just the numeric digits in filename to an int (effectively stripping text)
-                    int.TryParse(fileName, out id);
+                    int.TryParse(Regex.Match(fileName, @"\d+").Value, out id);
                 }
 
                 return id;
