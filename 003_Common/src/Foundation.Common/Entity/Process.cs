@@ -7,6 +7,7 @@ namespace Foundation.Common.Entity
     /// <summary>
     /// Process object is a named placeholder for value association.
     /// </summary>
+    [Serializable()]
     public class Process
     {
         /// <summary>
