@@ -80,7 +80,7 @@ namespace CymeZa.Common.QueryObject {
         #region clear
 
         public void Clear() {
-            _primaryKeys = null;
+            _primaryKeys = new PrimaryKeyEntryCollection();
         }
 
         #endregion
