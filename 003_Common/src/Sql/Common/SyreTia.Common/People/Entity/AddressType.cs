@@ -257,7 +257,7 @@ namespace CymeZa.Common.People.Entity
 		    sb.Append(" {\"address_types\": [");
 		    foreach (AddressType addressType in this)
 		    {
-				sb.Append("{ \"name\": \"" + addressType.AddressTypeName + "\",");
+				sb.Append("{ \"name\": \"" + System.Web.HttpUtility.JavaScriptStringEncode(addressType.AddressTypeName) + "\",");
 		        sb.Append(" \"value\": \"" + addressType.AddressTypeID.ToString() + "\" }");
 		        sb.Append(",");
 		    }
