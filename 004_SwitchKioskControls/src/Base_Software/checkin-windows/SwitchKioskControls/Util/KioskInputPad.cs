@@ -163,7 +163,7 @@ namespace SwitchKioskControls {
 				} else if ( b.Text.Equals( "Backspace" ) ) {
 					this.currentTextBox.Focus();
 					if ( this.currentTextBox.Text.Length > 0 ) {
-						if ( this.currentTextBox.Text.EndsWith( "/" ) )
+						if ( this.currentTextBox.Text.EndsWith( "/" ) && this.currentTextBox.Text.Length > 1 )
 							this.currentTextBox.Text = this.currentTextBox.Text.Substring( 0, this.currentTextBox.Text.Length - 2 );
 						else
 							this.currentTextBox.Text = this.currentTextBox.Text.Substring( 0, this.currentTextBox.Text.Length - 1 );
