@@ -12,6 +12,8 @@ namespace SwitchKioskControls.textbox
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        private string lastText = string.Empty;
+
         /// <summary>
         /// Constructor method for DateTextBox.  Sets input pad type to date input pad by default. 
         /// </summary>
@@ -56,9 +58,10 @@ namespace SwitchKioskControls.textbox
         private void DateTextBox_TextChanged(object sender, EventArgs e)
         {
             string newVal = this.Text;
-            if (newVal.Length == 2 || newVal.Length == 5)
+            if ((newVal.Length == 2 || newVal.Length == 5) && newVal.Length > lastText.Length)
                 newVal += "/";
             this.Text = newVal;
+            lastText = this.Text;
             this.Select(this.Text.Length, 0);
         }
         #endregion
