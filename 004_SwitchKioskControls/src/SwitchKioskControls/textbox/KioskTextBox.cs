@@ -229,6 +229,7 @@ namespace SwitchKioskControls.textbox
             /// Required for Windows.Forms Class Composition Designer support
             ///
             InitializeComponent();
+            this.InputPadType = 3;//LOV Input Pad
         }
 
         #region Component Designer generated code
