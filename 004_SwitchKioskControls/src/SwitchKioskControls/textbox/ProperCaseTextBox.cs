@@ -54,7 +54,10 @@ namespace SwitchKioskControls.textbox
             if (thisEntry.Length > 0)
             {
                 if (!AllowNumber && Char.IsDigit(thisEntry[thisEntry.Length - 1]))
+                {
                     this.Text = thisEntry.Substring(0,thisEntry.Length-1);
+                    this.SelectionStart = this.Text.Length;
+                }
 
                 char val = thisEntry[thisEntry.Length - 1];
                 if (thisEntry.EndsWith(" ")
