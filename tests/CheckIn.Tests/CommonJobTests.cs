@@ -28,6 +28,8 @@ namespace CheckIn.Tests
     /// <summary>One test per job CymeZa.Common offers a caller (issue 5).</summary>
     public class CommonJobTests
     {
+        public CommonJobTests() => DataServicesFixture.KeepClientConfiguration();
+
         /// <summary>A data reader on one row of the given column/value pairs, already read.</summary>
         internal static IDataReader Row(params object[] columnsAndValues)
         {

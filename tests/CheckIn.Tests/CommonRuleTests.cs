@@ -28,6 +28,8 @@ namespace CheckIn.Tests
     /// <summary>The rules, branches and error paths the CymeZa.Common jobs rest on (issue 5).</summary>
     public class CommonRuleTests
     {
+        public CommonRuleTests() => DataServicesFixture.KeepClientConfiguration();
+
         [Fact]
         public void PopulateModesAndEntityClones()
         {

@@ -17,17 +17,7 @@ namespace CheckIn.Tests
 
         public DataServicesFixture()
         {
-            // Under the test host, Mono's System.Web swaps in its own configuration system the first time a
-            // proxy reads its web-services section, and that one does not see this assembly's appSettings (the
-            // proxies' URLs): let the swap happen now, then put the client configuration back.
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            if (ConfigurationManager.AppSettings.Count > 0 && configSystem != null)
-            {
-                object clientConfiguration = configSystem.GetValue(null);
-                ConfigurationManager.GetSection("system.web/webServices");
-                configSystem.SetValue(null, clientConfiguration);
-            }
-
+            KeepClientConfiguration();
             Port = new Uri(ConfigurationManager.AppSettings["CymeZa.Application.Windows.CheckIn.ChurchData.ChurchDataService"]).Port;
 
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -45,6 +35,24 @@ namespace CheckIn.Tests
             if (line == null || !line.Contains("listening"))
             {
                 throw new InvalidOperationException("The data-service stand-in did not start: " + line);
+            }
+        }
+
+        /// <summary>
+        /// Under the test host, Mono's System.Web swaps in its own configuration system the first time it reads
+        /// one of its sections (a proxy's web-services section, the JSON serializer's), and that one does not see
+        /// this assembly's appSettings (the proxies' URLs): let the swap happen now, then put the client
+        /// configuration back. Tests that reach System.Web before any stand-in has started call this first, as
+        /// test classes run in no fixed order.
+        /// </summary>
+        public static void KeepClientConfiguration()
+        {
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            if (ConfigurationManager.AppSettings.Count > 0 && configSystem != null)
+            {
+                object clientConfiguration = configSystem.GetValue(null);
+                ConfigurationManager.GetSection("system.web/webServices");
+                configSystem.SetValue(null, clientConfiguration);
             }
         }
 
