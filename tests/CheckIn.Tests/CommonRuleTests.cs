@@ -259,6 +259,7 @@ namespace CheckIn.Tests
             Assert.Equal(int.MinValue, new HouseholdIndividual { CurrentLocalTime = DateTime.Now }.Age);
             Assert.Equal(string.Empty, person.GetAgeString(Zone(300, true), Zone(300, true), DateTime.MinValue));
             Assert.Equal(4, new HouseholdIndividual { DateOfBirth = new DateTime(2016, 7, 5), CurrentLocalTime = new DateTime(2021, 7, 4, 23, 0, 0) }.Age);
+            Assert.Equal("9 yrs", new IndividualFlat { DateOfBirth = new DateTime(DateTime.Now.Year - 10, 12, 31, 23, 59, 59) }.DisplayAge);
         }
 
         [Fact]

@@ -60,6 +60,20 @@ namespace CheckIn.Tests
         }
 
         [Fact]
+        public void DateTextBoxWritesTheSlashesAndTheyCanBeTakenBack()
+        {
+            var date = Use(new DateTextBox());
+            Press("0");
+            Press("3");
+            Assert.Equal("03/", date.Text);
+            date.Text = "03";   // the keyboard's Backspace
+            Assert.Equal("03", date.Text);
+            date.Text = "/";
+            Press("Backspace");
+            Assert.Equal("", date.Text);
+        }
+
+        [Fact]
         public void ScanPadClearsTheScannedText()
         {
             var barCode = Use(new ScanTextBox());

@@ -95,6 +95,24 @@ namespace CheckIn.Tests
         }
 
         [Fact]
+        public void IndividualThatCannotBeSavedIsNotShownAsAdded()
+        {
+            AppController app = BehindLicence();
+            IndividualSelectionForm found = (IndividualSelectionForm)Search(app, "Smithson");
+            Kiosk.Control<Button>(found, "addIndividualButton").PerformClick();
+            NewIndividualForm form = (NewIndividualForm)Activate(app.CurrentForm);
+            Type(form, "firstNameTextBox", "Hope");
+            Type(form, "dateOfBirthTextBox", "03/03/1993");
+            // the data services cannot be reached when the individual is saved
+            app.PeopleSoap.Url = "http://127.0.0.1:9/PeopleDataService.asmx";
+
+            Kiosk.Click(form, "yellowButton");
+
+            Assert.Same(app.SearchForm, app.CurrentForm);
+            Assert.Equal("Error: Please Try Again.", Kiosk.Control<Label>(app.SearchForm, "errorMessageLabel").Text.Trim());
+        }
+
+        [Fact]
         public void AddOneTimeVisitorNeedsADateOfBirth()
         {
             AppController app = BehindLicence();

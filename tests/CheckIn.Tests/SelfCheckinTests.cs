@@ -62,6 +62,20 @@ namespace CheckIn.Tests
         }
 
         [Fact]
+        public void CheckInThatCannotBeSavedIsNotReportedAsDone()
+        {
+            AppController app = SelfMode(3456);
+            Scan(app, "20001");
+            Tap(Choices(app)["Lisa: Adult Bible Class, Fellowship Hall, 10:00 AM"]);
+            // the data services cannot be reached when the check-in is saved (the Check In button asks them first
+            // whether a chosen room has closed, which this would fail before the save)
+            app.ActivitySoap.Url = "http://127.0.0.1:9/ActivityDataService.asmx";
+
+            Assert.False(new ScanningController(app).DoCheckIn(CheckInItemFactory.CheckedIns, app));
+            Assert.Empty(Saved(app, "6", 104));
+        }
+
+        [Fact]
         public void OneChoiceWithoutExtraTagsChecksInAndPrintsAtOnceThenTheFinishScreenTimesOutAndASecondScanIsAlreadyCheckedIn()
         {
             AppController app = SelfMode(3456, "btnIndividual");
