@@ -25,7 +25,7 @@ using PS = CymeZa.Common.Contribution.Entity.PaymentProcessing.ProfitStars;
 
 namespace CheckIn.Tests
 {
-    /// <summary>One test per job CymeZa.Common offers a caller (issue 5).</summary>
+    /// <summary>One test per job CymeZa.Common offers a caller.</summary>
     public class CommonJobTests
     {
         public CommonJobTests() => DataServicesFixture.KeepClientConfiguration();

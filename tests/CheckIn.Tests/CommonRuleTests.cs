@@ -25,7 +25,7 @@ using ScreenMessageType = Foundation.Common.Enum.ScreenMessageType;
 
 namespace CheckIn.Tests
 {
-    /// <summary>The rules, branches and error paths the CymeZa.Common jobs rest on (issue 5).</summary>
+    /// <summary>The rules, branches and error paths the CymeZa.Common jobs rest on.</summary>
     public class CommonRuleTests
     {
         public CommonRuleTests() => DataServicesFixture.KeepClientConfiguration();

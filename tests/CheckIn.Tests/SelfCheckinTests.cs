@@ -14,7 +14,7 @@ using Xunit;
 namespace CheckIn.Tests
 {
     /// <summary>
-    /// Self check-in (issue 14): the mode set on SwitchForm, cards scanned on ScanningForm through its
+    /// Self check-in: the mode set on SwitchForm, cards scanned on ScanningForm through its
     /// keyboard-wedge path, from the state the activity-code screen reaches after the church-licence check.
     /// Each test uses its own people or times, as the stand-in keeps the check-ins of the class.
     /// </summary>
