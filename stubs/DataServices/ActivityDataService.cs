@@ -1,5 +1,5 @@
 // Stands in for the vendor's ActivityDataService: answers the SOAP actions and element names that the kiosk's proxy
-// (TouchPoint-Source/Utilities/CheckinKiosk/WebReferences/ActivityData/ActivityDataService.cs) sends, from the stand-in's data (Store).
+// (ActivityData/ActivityDataService.cs) sends, from the stand-in's data (Store).
 
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stands in for the vendor's ChurchDataService: answers the SOAP actions and element names that the kiosk's proxy
-// (Checkin.Service/ChurchDataService/ChurchDataService/Service_References/ChurchData/Reference.cs) sends, from the stand-in's data (Store).
+// (ChurchData/Reference.cs) sends, from the stand-in's data (Store).
 
 using System;
 using System.Data;

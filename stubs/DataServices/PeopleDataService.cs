@@ -1,5 +1,5 @@
 // Stands in for the vendor's PeopleDataService: answers the SOAP actions and element names that the kiosk's proxy
-// (Check-In_2.9/CheckIn/PeopleDataServiceSW/PeopleDataService.cs) sends, from the stand-in's data (Store).
+// (PeopleData/PeopleDataService.cs) sends, from the stand-in's data (Store).
 
 using System;
 using System.Collections.Generic;

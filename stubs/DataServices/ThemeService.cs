@@ -1,5 +1,5 @@
 // Stands in for the vendor's ThemeService: answers the SOAP actions and element names that the kiosk's proxy
-// (TouchPoint-Source/Utilities/CheckinKiosk/WebReferences/ThemeService/ThemeService.cs) sends, from the stand-in's data (Store).
+// (ThemeService/ThemeService.cs) sends, from the stand-in's data (Store).
 
 using System;
 using System.Data;
