@@ -48,7 +48,7 @@ namespace SwitchKioskControls {
 		private void setCase( int currentCase ) {
 			foreach( Control key in this.Controls ) {
 				if( key.Text.Length == 1 && Char.IsLetter( key.Text[0] ) )
-					key.Text = currentCase == 1 ? key.Text.ToUpper() : key.Text.ToLower();
+					key.Text = currentCase == CaseTypes.Upper ? key.Text.ToUpper() : key.Text.ToLower();
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace SwitchKioskControls {
                             this.SuspendLayout();
                             //show the number pad
                            
-							if (value == 1) {
+							if (value == InputPadTypes.Numeric) {
 								//add it and remove others
 								this.numPad.Location = new Point( 0, 0 );
 								this.Controls.Clear();
@@ -77,7 +77,7 @@ namespace SwitchKioskControls {
 							this.ResumeLayout();
 						} else {
 							//show the number pad
-							if ( value == 1 ) {
+							if ( value == InputPadTypes.Numeric ) {
 							    this.ShowNewPad( this.numPad );
 							} else if ( value == 2 ) {
 							    this.ShowNewPad( this.scanPad );

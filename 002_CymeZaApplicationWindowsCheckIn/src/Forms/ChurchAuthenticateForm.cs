@@ -199,7 +199,7 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
       // 
       this.kioskInputPad.BackColor = System.Drawing.Color.Transparent;
       this.kioskInputPad.CurrentTextBox = this.userNameTextBox;
-      this.kioskInputPad.InputPadType = 0;
+      this.kioskInputPad.InputPadType = InputPadTypes.Alphanumeric;
       this.kioskInputPad.Location = new System.Drawing.Point(18, 228);
       this.kioskInputPad.Name = "kioskInputPad";
       this.kioskInputPad.Size = new System.Drawing.Size(760, 300);
@@ -211,9 +211,9 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
       // 
       this.userNameTextBox.AcceptsTab = true;
       this.userNameTextBox.BackColor = Theme.ColorController.TextBoxSelectedColor;
-      this.userNameTextBox.CurrentCase = 0;
+      this.userNameTextBox.CurrentCase = CaseTypes.Lower;
       this.userNameTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.userNameTextBox.InputPadType = 0;
+      this.userNameTextBox.InputPadType = InputPadTypes.Alphanumeric;
       this.userNameTextBox.Location = new System.Drawing.Point(344, 88);
       this.userNameTextBox.MaxLength = 16;
       this.userNameTextBox.Name = "userNameTextBox";
@@ -226,9 +226,9 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
       // churchCodeTextBox
       // 
       this.churchCodeTextBox.AcceptsTab = true;
-      this.churchCodeTextBox.CurrentCase = 1;
+      this.churchCodeTextBox.CurrentCase = CaseTypes.Upper;
       this.churchCodeTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.churchCodeTextBox.InputPadType = 0;
+      this.churchCodeTextBox.InputPadType = InputPadTypes.Alphanumeric;
       this.churchCodeTextBox.Location = new System.Drawing.Point(344, 152);
       this.churchCodeTextBox.MaxLength = 50;
       this.churchCodeTextBox.Name = "churchCodeTextBox";
@@ -241,9 +241,9 @@ namespace CymeZa.Application.Windows.CheckIn.Forms
       // passwordTextBox
       // 
       this.passwordTextBox.AcceptsTab = true;
-      this.passwordTextBox.CurrentCase = 0;
+      this.passwordTextBox.CurrentCase = CaseTypes.Lower;
       this.passwordTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.passwordTextBox.InputPadType = 0;
+      this.passwordTextBox.InputPadType = InputPadTypes.Alphanumeric;
       this.passwordTextBox.Location = new System.Drawing.Point(344, 120);
       this.passwordTextBox.MaxLength = 16;
       this.passwordTextBox.Name = "passwordTextBox";

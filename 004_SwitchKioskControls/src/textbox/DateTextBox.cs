@@ -20,7 +20,7 @@ namespace SwitchKioskControls.textbox
         public DateTextBox()
         {
             InitializeComponent();
-            this.InputPadType = 1;
+            this.InputPadType = InputPadTypes.Date;
         }
 
         #region Component Designer generated code
@@ -42,7 +42,7 @@ namespace SwitchKioskControls.textbox
 
         private void InitializeComponent()
         {
-            this.InputPadType = 1;
+            this.InputPadType = InputPadTypes.Date;
             this.TextChanged += new EventHandler(this.DateTextBox_TextChanged);
         }
 

@@ -39,7 +39,7 @@ namespace SwitchKioskControls.textbox
         /// </summary>
         private void InitializeComponent()
         {
-            this.CurrentCase = 1;
+            this.CurrentCase = CaseTypes.Upper;
             this.TextChanged += new EventHandler(this.ProperCaseTextBox_TextChanged);
             this.Enter += new EventHandler(this.ProperCaseTextBox_Enter);
         }
@@ -66,14 +66,14 @@ namespace SwitchKioskControls.textbox
                     || thisEntry.EndsWith("Mc")
                     || Char.IsDigit(val))
                 {
-                    this.CurrentCase = 1;
+                    this.CurrentCase = CaseTypes.Upper;
                 }
                 else
-                    this.CurrentCase = 0;
+                    this.CurrentCase = CaseTypes.Lower;
             }
             else
             {
-                this.CurrentCase = 1;
+                this.CurrentCase = CaseTypes.Upper;
             }
             
         }
@@ -81,9 +81,9 @@ namespace SwitchKioskControls.textbox
         private void ProperCaseTextBox_Enter(object sender, EventArgs e)
         {
             if (this.Text.Length == 0)
-                this.CurrentCase = 1;
+                this.CurrentCase = CaseTypes.Upper;
             else
-                this.CurrentCase = 0;
+                this.CurrentCase = CaseTypes.Lower;
         }
         #endregion
 
