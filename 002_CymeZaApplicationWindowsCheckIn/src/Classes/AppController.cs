@@ -1099,10 +1099,10 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 
                 if (this.IsNotAssignmentOverridden(cife))
                 {
-                    int acid = (int)de.Key;
-                    int adlid = cife.ActivityDetailId;
+                    int activeCheckinId = (int)de.Key;
+                    int activityDetailId = cife.ActivityDetailId;
 
-                    if (cife.IsCheckedIn && !this.IsRoomAlreadyClosed(new int[] { acid, adlid }))
+                    if (cife.IsCheckedIn && !this.IsRoomAlreadyClosed(new int[] { activeCheckinId, activityDetailId }))
                         ht.Add(int.Parse(de.Key.ToString()), cife.ActivityDetailId);
                 }
             }

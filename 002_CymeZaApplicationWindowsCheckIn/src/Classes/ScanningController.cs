@@ -63,7 +63,7 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			if (checkedInInstances.Count > 0)
 			{
 			if (!IndividualInstance.UpdateIndividualInstancesDB(checkedInInstances, controller)) return false;
-			UpdateSubmittedDateSet(checkedInInstances);
+			UpdateSubmittedDataSet(checkedInInstances);
 				return true;
 			}
 			else return false;
@@ -95,10 +95,10 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 			}
 		}
     	
-		private void UpdateSubmittedDateSet(Hashtable entrie)
+		private void UpdateSubmittedDataSet(Hashtable entries)
 		{
-			Hashtable checkIps = new Hashtable();
-			foreach (CheckInForEdit cie in entrie.Values)
+			Hashtable submittedInstances = new Hashtable();
+			foreach (CheckInForEdit cie in entries.Values)
 			{
 				string criteria
 					= "ACTIVITY_INSTANCE_ID = " + cie.ActiveCheckinRow["activity_instance_id"] + 
@@ -107,16 +107,16 @@ namespace CymeZa.Application.Windows.CheckIn.Classes
 				foreach (DataRow individualInTable in rows)
 				{
 					string index = individualInTable["individual_instance_id"].ToString();
-					if (!checkIps.ContainsKey(index))
+					if (!submittedInstances.ContainsKey(index))
 					{
-						checkIps.Add(individualInTable["individual_instance_id"].ToString(), individualInTable);
+						submittedInstances.Add(individualInTable["individual_instance_id"].ToString(), individualInTable);
 					}
 				}
 			}
 			int count = _appController.LastCheckin.INDIVIDUAL_INSTANCE.Rows.Count;
 			for (int i = 0; i < count; i++)
 			{
-				if (!checkIps.ContainsKey(_appController.LastCheckin.INDIVIDUAL_INSTANCE.Rows[i]["individual_instance_id"].ToString()))
+				if (!submittedInstances.ContainsKey(_appController.LastCheckin.INDIVIDUAL_INSTANCE.Rows[i]["individual_instance_id"].ToString()))
 				{
                     _appController.LastCheckin.INDIVIDUAL_INSTANCE.Rows[i].Delete();
 				}
