@@ -35,7 +35,7 @@ namespace CheckIn.Tests
         /// </summary>
         public AppController Start(bool storedChurch)
         {
-            StopInactivityTimer();
+            App?.StartInactiveTimer(false);   // the kiosk started before: its five-minute timer would act on this one
             CloseForms();
             Registry.CurrentUser.DeleteSubKeyTree(RegistryPath, false);
             if (storedChurch)
@@ -116,12 +116,6 @@ namespace CheckIn.Tests
             _messageBoxWatch.Start();
         }
 
-        /// <summary>
-        /// The inactivity timer of the kiosk started before (five minutes, then it returns to the activity code or
-        /// ends the kiosk, as its last activity says): stopped, so that it cannot act on the kiosks started after it.
-        /// </summary>
-        private void StopInactivityTimer() => App?.StartInactiveTimer(false);
-
         private static void CloseForms()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -133,7 +127,7 @@ namespace CheckIn.Tests
         public override void Dispose()
         {
             _messageBoxWatch?.Dispose();
-            StopInactivityTimer();
+            App?.StartInactiveTimer(false);
             CloseForms();
             base.Dispose();
         }
