@@ -85,6 +85,15 @@ namespace CheckIn.Tests
             left.PageNumber = 2;
             left.TotalRecords = 40;
             Assert.Equal(40, left.TotalRecords);
+
+            CymeZa.Common.Collections.NVCollection details = new CymeZa.Common.Collections.NVCollection();
+            details.Add(CymeZa.Common.Collections.NVStringDetail.CreateNew("Grade", "2nd"));
+            details.Add(CymeZa.Common.Collections.NVDetail.CreateNew("Age", 7));
+            Assert.Equal(7, details.GetValueByKey("Age"));
+            Assert.Equal("2nd", details.GetStringValueByKey("Grade"));
+            Assert.Equal("Grade", details[0].Name);
+            details.Remove("Grade");
+            Assert.Equal("Age", details[0].Name);
         }
 
         [Fact]

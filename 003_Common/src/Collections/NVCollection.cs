@@ -30,9 +30,10 @@ namespace CymeZa.Common.Collections
 		{
 			for (int k = 0; k <= this.List.Count -1; k++)
 			{
-				if (((NVDetail)this.List[k]).Name == keyName)
+				NVStringDetail stringDetail = this.List[k] as NVStringDetail;
+				if ((stringDetail != null ? stringDetail.Name : ((NVDetail)this.List[k]).Name) == keyName)
 				{
-					this.List.Remove(((NVDetail)this.List[k]));
+					this.List.Remove(this.List[k]);
 					return;
 				}//end if
 			}//end for
@@ -45,7 +46,11 @@ namespace CymeZa.Common.Collections
 
 		public NVDetail this[int index]
 		{
-			get { return (NVDetail)List[index]; }
+			get
+			{
+				NVStringDetail stringDetail = List[index] as NVStringDetail;
+				return stringDetail != null ? NVDetail.CreateNew(stringDetail.Name, stringDetail.Value) : (NVDetail)List[index];
+			}
 			set { List[index] = value; }
 		}
 
@@ -53,9 +58,10 @@ namespace CymeZa.Common.Collections
 		{
 			for (int k = 0; k <= this.List.Count -1; k++)
 			{
-				if (((NVDetail)this.List[k]).Name == keyName)
+				NVStringDetail stringDetail = this.List[k] as NVStringDetail;
+				if ((stringDetail != null ? stringDetail.Name : ((NVDetail)this.List[k]).Name) == keyName)
 				{
-					return ((NVDetail)this.List[k]).StringValue;				
+					return stringDetail != null ? stringDetail.Value : ((NVDetail)this.List[k]).StringValue;				
 				}//end if
 			}//end for
 			return "";
@@ -65,7 +71,7 @@ namespace CymeZa.Common.Collections
 		{
 			for (int k = 0; k <= this.List.Count -1; k++)
 			{
-				if (((NVDetail)this.List[k]).Name == keyName)
+				if (this.List[k] is NVDetail && ((NVDetail)this.List[k]).Name == keyName)
 				{
 					return ((NVDetail)this.List[k]).Value;				
 				}//end if
